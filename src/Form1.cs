@@ -208,7 +208,7 @@ namespace ObviVo
                 int nPort = Convert.ToInt32(ParamArr[1]);
                 IPEndPoint endPoint = null;
                 sock = new UdpClient();
-                endPoint = new IPEndPoint(IPAddress.Broadcast, nPort);
+                endPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), nPort);
                 Byte[] sendbuf = Encoding.ASCII.GetBytes(strSend);
                 sock.Send(sendbuf, sendbuf.Length, endPoint);
                 Thread.Sleep(100);

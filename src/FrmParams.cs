@@ -8,6 +8,7 @@ using System.Drawing;
 using Microsoft.Win32;
 using System.Net.Sockets;
 using System.Threading;
+using Ini;
 namespace ObviVo
 {
     public partial class FrmParams : Form
@@ -460,7 +461,7 @@ namespace ObviVo
             try
             {
                 UdpClient sndClient = new UdpClient();
-                IPEndPoint DestinationEndPoint = new IPEndPoint(IPAddress.Broadcast, 65535);
+                IPEndPoint DestinationEndPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), 65535);
                 Byte[] sndbuf = System.Text.Encoding.ASCII.GetBytes(sCmd);
                 sndClient.Send(sndbuf, sndbuf.Length, DestinationEndPoint);
                 sndClient.Close();

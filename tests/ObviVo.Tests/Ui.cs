@@ -1,0 +1,211 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
+using ObviVo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObviVo.Tests
+{
+    // Runs the program's windows on one UI thread for all the tests, and answers the modal
+    // windows (message boxes, file dialogs) that the program opens on the way.
+    public static class Ui
+    {
+        private static readonly Control host = StartHost();
+
+        private static Control StartHost()
+        {
+            Control control = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(delegate ()
+            {
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            return control;
+        }
+
+        public static T Run<T>(Func<T> work)
+        {
+            return (T)host.Invoke(work);
+        }
+
+        public static void Run(Action work)
+        {
+            host.Invoke(work);
+        }
+
+        // For what opens a modal window: the UI thread runs it while the test answers.
+        public static void Post(Action work)
+        {
+            host.BeginInvoke(work);
+        }
+
+        public static T WaitFor<T>(Func<T> found, string what, int timeoutMs = 10000) where T : class
+        {
+            for (int waited = 0; waited < timeoutMs; waited += 50)
+            {
+                T value = Run(found);
+                if (value != null)
+                {
+                    return value;
+                }
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException("waited for " + what);
+        }
+
+        public static void WaitUntil(Func<bool> condition, string what, int timeoutMs = 10000)
+        {
+            WaitFor(() => condition() ? "" : null, what, timeoutMs);
+        }
+
+        public static T WaitForForm<T>() where T : Form
+        {
+            return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible), typeof(T).Name);
+        }
+
+        // Clicks a button of the open message box and returns the box's text.
+        public static string AnswerMessage(string button = "OK")
+        {
+            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "a message box");
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            box.BeginInvoke((MethodInvoker)delegate { box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick(); });
+            WaitUntil(() => box.IsDisposed || !box.Visible, "the message box to close");
+            return text;
+        }
+
+        // Types the path into the open file dialog and confirms it.
+        public static void AnswerFile(string path)
+        {
+            Form dialog = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible), "a file dialog");
+            dialog.BeginInvoke((MethodInvoker)delegate
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+            WaitUntil(() => dialog.IsDisposed || !dialog.Visible, "the file dialog to close");
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static ToolStripMenuItem Menu(Form form, string menu, string item)
+        {
+            ToolStripMenuItem top = form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == menu);
+            return top.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == item);
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void ClickColumn(ListView list, int column)
+        {
+            Run(() => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(column) }));
+        }
+    }
+
+    // A test that starts the main window as Program does, with the device stand-in answering
+    // on loopback addresses, and an address book of its own.
+    public abstract class ProgramTest : IDisposable
+    {
+        protected readonly StringWriter standInLog = new StringWriter();
+        protected readonly StandIn standIn;
+        protected Form1 form;
+
+        protected ProgramTest() : this(true)
+        {
+        }
+
+        protected ProgramTest(bool withDevices, params string[] addressBook)
+        {
+            File.Delete(Program.AddressBook);
+            for (int i = 0; i < addressBook.Length; i++)
+            {
+                File.AppendAllText(Program.AddressBook, (i == 0 ? "[Address]\n" : "") + "IP" + (i + 1) + "=" + addressBook[i] + "\n");
+            }
+            if (withDevices)
+            {
+                standIn = new StandIn(TextWriter.Synchronized(standInLog));
+                standIn.Start();
+            }
+            Ui.Run(() =>
+            {
+                Program.MainFrm = form = new Form1();
+                form.Show();
+            });
+        }
+
+        protected string[] Log()
+        {
+            lock (standInLog)
+            {
+                return standInLog.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
+        protected void WaitForLog(string line)
+        {
+            Ui.WaitUntil(() => Log().Contains(line), "the stand-in to log \"" + line + "\"");
+        }
+
+        protected string Cell(ListView list, string address, int column)
+        {
+            return Ui.Run(() => list.Items.Cast<ListViewItem>().Where(i => i.SubItems[1].Text == address).Select(i => i.SubItems[column].Text).FirstOrDefault());
+        }
+
+        protected void WaitForRow(ListView list, string address, int imageIndex = 1)
+        {
+            Ui.WaitUntil(() => list.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == address && i.ImageIndex == imageIndex), "a row for " + address);
+        }
+
+        protected void Select(ListView list, params string[] addresses)
+        {
+            Ui.Run(() =>
+            {
+                foreach (ListViewItem item in list.Items)
+                {
+                    item.Selected = addresses.Contains(item.SubItems[1].Text);
+                }
+            });
+        }
+
+        protected void ShowAddressBook()
+        {
+            Ui.Run(() => form.tab_Devices.SelectedIndex = 1);
+        }
+
+        public void Dispose()
+        {
+            Ui.Run(() =>
+            {
+                // The discovery pass ends only when its socket closes.
+                object sock = Ui.Field(form, "sock");
+                if (sock != null)
+                {
+                    ((IDisposable)sock).Dispose();
+                }
+                form.Close();
+            });
+            if (standIn != null)
+            {
+                standIn.Dispose();
+            }
+            File.Delete(Program.AddressBook);
+        }
+    }
+}
