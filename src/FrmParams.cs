@@ -966,7 +966,7 @@ namespace ObviVo
             if (e.ChangedItem.Label == "ServerIP" || e.ChangedItem.Label == "DeviceIP" || e.ChangedItem.Label == "SubNetMask" || e.ChangedItem.Label == "GateWay")
             {
                 PropertyGrid prop = (PropertyGrid)s;
-                AppSettings op = (AppSettings)prop.SelectedObject;
+                dynamic op = prop.SelectedObject;
                 bool flag = Program.IsValidIP(e.ChangedItem.Value.ToString());
                 if (flag == false)
                 {
@@ -1746,7 +1746,7 @@ namespace ObviVo
                     RadOFF_wiegand.Checked = true;
                 }
 
-                if (tmp.IniReadValue("General", "HideNumbers") == "1")
+                if (tmp.IniReadValue("General", "HideNumber") == "1")
                 {
                     RadOn_Hide.Checked = true;
                     RadOff_Hide.Checked = false;

@@ -55,13 +55,10 @@ namespace ObviVo.Tests
 
         public class AddressBook : ProgramTest
         {
-            public AddressBook() : base(true, "127.0.0.2", "127.0.0.9")
-            {
-            }
-
             [Fact]
             public void EachAddressIsQueriedAndOnlyTheAnsweringOneIsFilledIn()
             {
+                WriteAddressBook("127.0.0.2", "127.0.0.9");
                 ShowAddressBook();
                 WaitForRow(form.LST_AddressBook, "127.0.0.2");
                 WaitForRow(form.LST_AddressBook, "127.0.0.9", 2);

@@ -10,7 +10,7 @@ namespace ObviVo.Tests
     {
         public class WithoutDevices : ProgramTest
         {
-            public WithoutDevices() : base(false, "127.0.0.8", "127.0.0.9")
+            public WithoutDevices() : base(false)
             {
             }
 
@@ -43,7 +43,7 @@ namespace ObviVo.Tests
             [Fact]
             public void AddSavesAValidAddressAndRefusesAnInvalidOne()
             {
-                File.Delete(Program.AddressBook);
+                WriteAddressBook("127.0.0.8");
                 ShowAddressBook();
                 Ui.Post(() => Ui.Find<Button>(form, "Btn_Add").PerformClick());
                 AddToAddressBook add = Ui.WaitForForm<AddToAddressBook>();
@@ -54,7 +54,7 @@ namespace ObviVo.Tests
                     Ui.Find<Button>(add, "Btn_Ok").PerformClick();
                 });
                 Assert.Equal("300.1.1.1 is not a valid Address", Ui.AnswerMessage());
-                Assert.False(File.Exists(Program.AddressBook));
+                Assert.Equal(new[] { "IP1=127.0.0.8" }, new IniFile(Program.AddressBook).ReadSection("Address"));
 
                 Ui.Post(() =>
                 {
@@ -63,12 +63,13 @@ namespace ObviVo.Tests
                 });
                 // No device answers there, so the row stays a placeholder with the warning icon.
                 WaitForRow(form.LST_AddressBook, "127.0.0.7", 2);
-                Assert.Equal(new[] { "IP1=127.0.0.7" }, new IniFile(Program.AddressBook).ReadSection("Address"));
+                Assert.Equal(new[] { "IP1=127.0.0.8", "IP2=127.0.0.7" }, new IniFile(Program.AddressBook).ReadSection("Address"));
             }
 
             [Fact]
             public void RemoveTakesTheSelectedAddressOutOfTheFileAndTheList()
             {
+                WriteAddressBook("127.0.0.8", "127.0.0.9");
                 ShowAddressBook();
                 WaitForRow(form.LST_AddressBook, "127.0.0.9", 2);
                 Select(form.LST_AddressBook, "127.0.0.8");
@@ -85,7 +86,7 @@ namespace ObviVo.Tests
             public void ExportWritesTheShownListAsCsv()
             {
                 WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
-                string discovered = Path.GetTempFileName() + ".csv";
+                string discovered = TempFile(".csv");
                 Ui.Post(() => Ui.Find<Button>(form, "Btn_Save").PerformClick());
                 Ui.AnswerFile(discovered);
                 Ui.WaitUntil(() => File.Exists(discovered), "the export");
@@ -94,10 +95,10 @@ namespace ObviVo.Tests
                 Assert.Contains("00:1A:2B:3C:4D:01,127.0.0.2,1-Enable,100201,7001,1.40.14,255.0.0.0,127.0.0.1,10.0.0.10,7001,Front door,ENG,Lobby", lines);
                 Assert.Equal(4, lines.Length);
 
-                File.AppendAllText(Program.AddressBook, "[Address]\nIP1=127.0.0.3\n");
+                WriteAddressBook("127.0.0.3");
                 ShowAddressBook();
                 WaitForRow(form.LST_AddressBook, "127.0.0.3");
-                string book = Path.GetTempFileName() + ".csv";
+                string book = TempFile(".csv");
                 Ui.Post(() => Ui.Menu(form, "&File", "Export").PerformClick());
                 Ui.AnswerFile(book);
                 Ui.WaitUntil(() => File.Exists(book), "the export");
@@ -108,9 +109,9 @@ namespace ObviVo.Tests
             public void AColumnClickSortsByItAndASecondOneReverses()
             {
                 WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
-                Ui.ClickColumn(form.LST_AutoDiscovery, 4);
+                Ui.Run(() => Ui.Raise(form.LST_AutoDiscovery, "OnColumnClick", new ColumnClickEventArgs(4)));
                 Assert.Equal(new[] { "1001", "7001", "7002" }, Ui.Run(() => form.LST_AutoDiscovery.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray()));
-                Ui.ClickColumn(form.LST_AutoDiscovery, 4);
+                Ui.Run(() => Ui.Raise(form.LST_AutoDiscovery, "OnColumnClick", new ColumnClickEventArgs(4)));
                 Assert.Equal(new[] { "7002", "7001", "1001" }, Ui.Run(() => form.LST_AutoDiscovery.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray()));
             }
         }

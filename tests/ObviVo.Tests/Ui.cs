@@ -16,6 +16,10 @@ namespace ObviVo.Tests
     // windows (message boxes, file dialogs) that the program opens on the way.
     public static class Ui
     {
+        // The tests' files go in a folder of their own, where the program's file dialogs open:
+        // Mono's file dialog can deadlock when its Save is clicked while it still makes
+        // thumbnails of the images in the folder it opened in.
+        public static readonly string Folder = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files")).FullName;
         private static readonly Control host = StartHost();
 
         private static Control StartHost()
@@ -85,6 +89,14 @@ namespace ObviVo.Tests
             return text;
         }
 
+        public static void OpenInFolder(object owner, params string[] dialogs)
+        {
+            foreach (string dialog in dialogs)
+            {
+                ((FileDialog)Field(owner, dialog)).InitialDirectory = Folder;
+            }
+        }
+
         // Types the path into the open file dialog and confirms it.
         public static void AnswerFile(string path)
         {
@@ -113,9 +125,10 @@ namespace ObviVo.Tests
             return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        public static void ClickColumn(ListView list, int column)
+        // Raises an event of a control as a user's click or key would, through its On... method.
+        public static void Raise(Control control, string onEvent, EventArgs args)
         {
-            Run(() => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(column) }));
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
         }
     }
 
@@ -126,18 +139,11 @@ namespace ObviVo.Tests
         protected readonly StringWriter standInLog = new StringWriter();
         protected readonly StandIn standIn;
         protected Form1 form;
+        private readonly System.Collections.Generic.List<string> tempFiles = new System.Collections.Generic.List<string>();
 
-        protected ProgramTest() : this(true)
-        {
-        }
-
-        protected ProgramTest(bool withDevices, params string[] addressBook)
+        protected ProgramTest(bool withDevices = true)
         {
             File.Delete(Program.AddressBook);
-            for (int i = 0; i < addressBook.Length; i++)
-            {
-                File.AppendAllText(Program.AddressBook, (i == 0 ? "[Address]\n" : "") + "IP" + (i + 1) + "=" + addressBook[i] + "\n");
-            }
             if (withDevices)
             {
                 standIn = new StandIn(TextWriter.Synchronized(standInLog));
@@ -146,6 +152,7 @@ namespace ObviVo.Tests
             Ui.Run(() =>
             {
                 Program.MainFrm = form = new Form1();
+                Ui.OpenInFolder(form, "SavExportFile", "OpnBinFile");
                 form.Show();
             });
         }
@@ -184,6 +191,19 @@ namespace ObviVo.Tests
             });
         }
 
+        // A path in the tests' folder that no file has yet; removed after the test.
+        protected string TempFile(string extension)
+        {
+            string path = Path.Combine(Ui.Folder, Guid.NewGuid() + extension);
+            tempFiles.Add(path);
+            return path;
+        }
+
+        protected void WriteAddressBook(params string[] addresses)
+        {
+            File.WriteAllText(Program.AddressBook, "[Address]\n" + string.Concat(addresses.Select((a, i) => "IP" + (i + 1) + "=" + a + "\n")));
+        }
+
         protected void ShowAddressBook()
         {
             Ui.Run(() => form.tab_Devices.SelectedIndex = 1);
@@ -199,13 +219,18 @@ namespace ObviVo.Tests
                 {
                     ((IDisposable)sock).Dispose();
                 }
-                form.Close();
+                // Whatever a failed test left open goes too, so the next test starts clean.
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    open.Close();
+                }
             });
             if (standIn != null)
             {
                 standIn.Dispose();
             }
             File.Delete(Program.AddressBook);
+            tempFiles.ForEach(File.Delete);
         }
     }
 }

@@ -1,0 +1,197 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Ini;
+using Xunit;
+
+namespace ObviVo.Tests
+{
+    public class DeviceSettingsTests : ProgramTest
+    {
+        // Opens FrmParams on the rows with the given button, once the device's "G" values are in.
+        private FrmParams OpenSettings(ListView list, string button, params string[] addresses)
+        {
+            WaitForRow(list, addresses.Last());
+            Select(list, addresses);
+            Ui.Post(() => Ui.Find<Button>(form, button).PerformClick());
+            FrmParams settings = Ui.WaitForForm<FrmParams>();
+            Ui.WaitUntil(() => Ui.Find<TextBox>(settings, "txt_horinonDisp").Text == "15", "the device's values");
+            return settings;
+        }
+
+        private static object Grid(FrmParams settings)
+        {
+            return Ui.Find<PropertyGrid>(settings, "propgrd").SelectedObject;
+        }
+
+        // Sets a value in the Network grid and raises the grid's change event, as typing it does.
+        private static void Edit(FrmParams settings, string label, object value)
+        {
+            PropertyGrid grid = Ui.Find<PropertyGrid>(settings, "propgrd");
+            GridItem root = grid.SelectedGridItem;
+            while (root.Parent != null)
+            {
+                root = root.Parent;
+            }
+            GridItem item = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>().Concat(new[] { c })).First(i => i.Label == label);
+            object old = item.Value;
+            item.PropertyDescriptor.SetValue(grid.SelectedObject, value);
+            typeof(FrmParams).GetMethod("propgrd_PropertyValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(settings, new object[] { grid, new PropertyValueChangedEventArgs(item, old) });
+        }
+
+        private static void ShowTab(FrmParams settings, string page)
+        {
+            Ui.Run(() => Ui.Find<TabControl>(settings, "tabsProper").SelectedTab = Ui.Find<TabPage>(settings, page));
+        }
+
+        private string[] Sent(string command)
+        {
+            return Log().Where(l => l.Contains(" " + command)).OrderBy(l => l).ToArray();
+        }
+
+        [Fact]
+        public void SettingsShowTheRowAndTheDeviceValuesAndOkSendsOnlyWhatChanged()
+        {
+            FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2");
+            Ui.Run(() =>
+            {
+                FrmParams.AppSettings op = (FrmParams.AppSettings)Grid(settings);
+                Assert.Equal(new object[] { "00:1A:2B:3C:4D:01", "127.0.0.2", true, "100201", 7001, "1.40.14", "255.0.0.0", "127.0.0.1", "10.0.0.10", 7001, "Front door", "ENG", "Lobby" },
+                    new object[] { op.Mac, op.DeviceIP, op.DHCP, op.Serial, op.DevicePort, op.FirmWare, op.SubNetMask, op.GateWay, op.ServerIP, op.ServerPort, op.Description, op.UnitType, op.Name });
+                Assert.True(Ui.Find<TextBox>(settings, "txt_horinonDisp").Enabled);
+                Assert.Equal("4", Ui.Find<TextBox>(settings, "txt_UdpRetry").Text);
+
+                op.ServerPort = 7100;
+                Edit(settings, "DeviceIP", "127.0.0.12");
+                Ui.Find<TextBox>(settings, "txt_horinonDisp").Text = "20";
+            });
+            Ui.Post(() => Ui.Find<Button>(settings, "Btn_Ok").PerformClick());
+            Assert.Equal("Are you sure ?", Ui.AnswerMessage("Yes"));
+
+            // A new address turns DHCP off; firmware 1.40.14 moves with "*SIP", to the device and
+            // to the broadcast address.
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.12");
+            Assert.Equal(new[] { "127.0.0.1 *SIP127.0.0.12", "127.0.0.2 *SHN20", "127.0.0.2 *SIP127.0.0.12", "127.0.0.2 *SPR7100/DH0" }, Sent("*S"));
+            Assert.Equal("7100", Cell(form.LST_AutoDiscovery, "127.0.0.12", 9));
+            Assert.Equal("0-Disable", Cell(form.LST_AutoDiscovery, "127.0.0.12", 2));
+        }
+
+        [Fact]
+        public void OnTheAddressBookTabANewAddressMovesTheDeviceAndItsEntry()
+        {
+            WriteAddressBook("127.0.0.3");
+            ShowAddressBook();
+            FrmParams settings = OpenSettings(form.LST_AddressBook, "BtnAddress_settings", "127.0.0.3");
+            Ui.Run(() =>
+            {
+                // A LIT unit has no display settings.
+                Assert.False(Ui.Find<TextBox>(settings, "txt_horinonDisp").Enabled);
+                Edit(settings, "DeviceIP", "127.0.0.13");
+                Ui.Find<Button>(settings, "Btn_Ok").PerformClick();
+            });
+
+            WaitForRow(form.LST_AddressBook, "127.0.0.13");
+            Assert.Equal(new[] { "127.0.0.1 *A00:1A:2B:3C:4D:02/127.0.0.13", "127.0.0.3 *A00:1A:2B:3C:4D:02/127.0.0.13" }, Sent("*"));
+            Assert.Equal(new[] { "IP1=127.0.0.13" }, new IniFile(Program.AddressBook).ReadSection("Address"));
+        }
+
+        [Fact]
+        public void AnInvalidAddressIsRefusedAndTheOldValueReturnsForOneDeviceOrSeveral()
+        {
+            FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2");
+            Ui.Post(() => Edit(settings, "ServerIP", "10.0.0.300"));
+            Assert.Equal("ServerIP is not a valid Address", Ui.AnswerMessage());
+            Assert.Equal("10.0.0.10", Ui.Run(() => ((FrmParams.AppSettings)Grid(settings)).ServerIP));
+            Ui.Run(() => settings.Close());
+
+            settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
+            Ui.Post(() => Edit(settings, "GateWay", "127.0.1"));
+            Assert.Equal("GateWay is not a valid Address", Ui.AnswerMessage());
+            Assert.Equal("127.0.0.1", Ui.Run(() => ((FrmParams.SetGetALLSettings)Grid(settings)).GateWay));
+            Ui.Run(() => settings.Close());
+        }
+
+        [Fact]
+        public void ARowOfAnotherMakeIsRefused()
+        {
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
+            Select(form.LST_AutoDiscovery, "127.0.0.4");
+            Ui.Post(() => Ui.Raise(form.LST_AutoDiscovery, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0)));
+            Assert.Equal("Can't change commands for tibbo ", Ui.AnswerMessage());
+            Assert.DoesNotContain(Log(), l => l.EndsWith(" G"));
+        }
+
+        [Fact]
+        public void SeveralDevicesGetOnlyTheValuesThatDifferFromTheirOwnRow()
+        {
+            FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
+            Ui.Run(() =>
+            {
+                // The grid starts from the first device's row.
+                ((FrmParams.SetGetALLSettings)Grid(settings)).ServerPort = 7003;
+                Ui.Find<Button>(settings, "Btn_Ok").PerformClick();
+            });
+
+            Ui.WaitUntil(() => Cell(form.LST_AutoDiscovery, "127.0.0.3", 4) == "7001", "the list to show the new values");
+            Assert.Equal(new[] { "127.0.0.2 *SPR7003", "127.0.0.3 *SPN7001/PS10.0.0.10/DH1" }, Sent("*S"));
+        }
+
+        [Fact]
+        public void DebugLastErrorBeepFactoryDefaultAndRestartGoToEachSelectedDevice()
+        {
+            FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
+            ShowTab(settings, "Tab_Debug");
+            Ui.Run(() => Ui.Find<Button>(settings, "Btn_Debug").PerformClick());
+            Ui.WaitUntil(() => Ui.Find<ListBox>(settings, "Lst_Debug").Items.Count == 6, "both debug replies");
+            Assert.Contains("Debug Store at 127.0.0.3: firmware 1.50.2, debug off, server 10.0.0.11:7003", Ui.Run(() => Ui.Find<ListBox>(settings, "Lst_Debug").Items.Cast<string>().ToArray()));
+            Ui.Run(() => Ui.Find<Button>(settings, "btn_LastError").PerformClick());
+            ShowTab(settings, "Tab_Advanced");
+            Ui.Run(() => Ui.Find<Button>(settings, "btn_Beep").PerformClick());
+            Ui.Run(() => Ui.Find<Button>(settings, "btn_factoryDefault").PerformClick());
+            Ui.WaitUntil(() => settings.IsDisposed || !settings.Visible, "Factory Default to close the window");
+
+            settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
+            ShowTab(settings, "Tab_Debug");
+            Ui.Run(() => Ui.Find<Button>(settings, "Btn_Restart").PerformClick());
+            Ui.WaitUntil(() => Sent("*R").Length == 2, "both restarts");
+            Assert.Equal(new[] { "127.0.0.2 *D", "127.0.0.3 *D" }, Sent("*D"));
+            Assert.Equal(new[] { "127.0.0.2 *SER", "127.0.0.3 *SER" }, Sent("*SER"));
+            Assert.Equal(new[] { "127.0.0.2 *SBZ2", "127.0.0.3 *SBZ2" }, Sent("*SBZ2"));
+            Assert.Equal(new[] { "127.0.0.2 *SFD", "127.0.0.3 *SFD" }, Sent("*SFD"));
+        }
+
+        [Fact]
+        public void SaveWritesTheSettingsToAFileAndLoadReadsThemBack()
+        {
+            string file = TempFile(".NORDEVEL");
+            FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2");
+            Ui.Run(() =>
+            {
+                Ui.OpenInFolder(settings, "SavDeviceDlg", "OpnDeviceDlg");
+                Ui.Find<RadioButton>(settings, "RadOn_Hide").Checked = true;
+                Ui.Find<TextBox>(settings, "txt_UdpRetry").Text = "6";
+            });
+            Ui.Post(() => Ui.Find<Button>(settings, "btn_Save").PerformClick());
+            Ui.AnswerFile(file);
+            Assert.Equal("Saved Successfully", Ui.AnswerMessage());
+
+            Ui.Run(() =>
+            {
+                Ui.Find<RadioButton>(settings, "RadOff_Hide").Checked = true;
+                Ui.Find<TextBox>(settings, "txt_UdpRetry").Text = "9";
+                ((FrmParams.AppSettings)Grid(settings)).ServerPort = 1;
+            });
+            Ui.Post(() => Ui.Find<Button>(settings, "Btn_load").PerformClick());
+            Ui.AnswerFile(file);
+            Ui.WaitUntil(() => Ui.Find<TextBox>(settings, "txt_UdpRetry").Text == "6", "the loaded values");
+            Ui.Run(() =>
+            {
+                Assert.True(Ui.Find<RadioButton>(settings, "RadOn_Hide").Checked);
+                Assert.Equal(7001, ((FrmParams.AppSettings)Grid(settings)).ServerPort);
+                settings.Close();
+            });
+        }
+    }
+}
