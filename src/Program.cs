@@ -41,7 +41,7 @@ namespace ObviVo
             {
                 for (int i = 0; i < cells.Length; i++)
                 {
-                    cells[i] = i < item.SubItems.Count ? CSVField(item.SubItems[i].Text) : "";
+                    cells[i] = CSVField(item.SubItems[i].Text);
                 }
                 sb.AppendLine(string.Join(",", cells));
             }

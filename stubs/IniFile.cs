@@ -11,7 +11,7 @@ namespace Ini
 {
     public class IniFile
     {
-        public string path;
+        private readonly string path;
         private static readonly Encoding FileEncoding = new UTF8Encoding(false);
         private readonly FileIniDataParser parser = new FileIniDataParser();
 

@@ -16,7 +16,8 @@ namespace DeviceStandIn
 {
     public class Device
     {
-        // The values the "*S" command sets, under its keys; "1X" holds "1:user:password" or "0".
+        // The keys of the "G" reply's values, in its order, as "*S" sets them; "1X" holds
+        // "1:user:password" or "0" and gives three values.
         public static readonly string[] DisplayKeys = { "HN", "VN", "HW", "HS", "VW", "VS", "SS", "SC", "RR", "DE", "ST", "BZ", "DB", "PW", "1X", "CN", "SF", "CT", "RW", "RN", "BN", "RS" };
         public Dictionary<string, string> Values;
         public string Mac, Serial, Firmware, UnitType;
@@ -48,8 +49,7 @@ namespace DeviceStandIn
         // The display and advanced values, the first behind a status character.
         public string SettingsReply()
         {
-            string[] x = Values["1X"].Split(':');
-            return "G" + string.Join("/", DisplayKeys.SelectMany(k => k == "1X" ? new[] { x[0], x.Length > 1 ? x[1] : "", x.Length > 2 ? x[2] : "" } : new[] { Values[k] }));
+            return "G" + string.Join("/", DisplayKeys.SelectMany(k => k == "1X" ? (Values[k] + "::").Split(':').Take(3) : new[] { Values[k] }));
         }
 
         public void FactoryDefault()

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
-using ObviVo;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
