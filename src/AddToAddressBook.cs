@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Ini;
 
@@ -24,8 +25,9 @@ namespace ObviVo
             // Each address gets the first free key of the "Address" section, so no entry is
             // overwritten.
             IniFile iniFile = new IniFile(Program.AddressBook);
+            string[] sEntries = iniFile.ReadSection("Address");
             int nKey = 1;
-            while (iniFile.IniReadValue("Address", "IP" + nKey).Length > 0)
+            while (sEntries.Any(s => s.StartsWith("IP" + nKey + "=")))
             {
                 nKey++;
             }
