@@ -188,8 +188,7 @@ namespace DeviceStandIn
             }
             else if (command.StartsWith("*Q"))
             {
-                int end = command.IndexOf('/');
-                device.Blocks = int.Parse(end < 0 ? command.Substring(2) : command.Substring(2, end - 2));
+                device.Blocks = int.Parse(command.Substring(2).Split('/')[0]);
                 device.NextBlock = 0;
                 Reply(device, sender, "A");
             }

@@ -18,8 +18,8 @@ namespace ObviVo.Tests
                 Ui.Run(() =>
                 {
                     Assert.Equal(new[] { "00:1A:2B:3C:4D:01", "127.0.0.2", "1-Enable", "100201", "7001", "1.40.14", "255.0.0.0", "127.0.0.1", "10.0.0.10", "7001", "Front door", "ENG", "Lobby" },
-                        form.LST_AutoDiscovery.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "127.0.0.2").SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
-                    Assert.Equal("Tibbo", form.LST_AutoDiscovery.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "127.0.0.4").SubItems[11].Text);
+                        Row(form.LST_AutoDiscovery, "127.0.0.2").SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+                    Assert.Equal("Tibbo", Row(form.LST_AutoDiscovery, "127.0.0.4").SubItems[11].Text);
                     Assert.Equal("Total =  3", Ui.Find<Label>(form, "lblNumberOfDevices").Text);
                     // The first pass has no earlier one, so every device is new.
                     Assert.All(form.LST_AutoDiscovery.Items.Cast<ListViewItem>(), i => Assert.Equal(Color.Blue, i.ForeColor));
@@ -41,8 +41,8 @@ namespace ObviVo.Tests
                 Ui.Run(() => Ui.Find<Button>(form, "Btn_Refresh").PerformClick());
                 WaitForRow(form.LST_AutoDiscovery, "127.0.0.13");
                 WaitForRow(form.LST_AutoDiscovery, "127.0.0.2");
-                Assert.Equal(Color.Blue, Ui.Run(() => form.LST_AutoDiscovery.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "127.0.0.13").ForeColor));
-                Assert.NotEqual(Color.Blue, Ui.Run(() => form.LST_AutoDiscovery.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "127.0.0.2").ForeColor));
+                Assert.Equal(Color.Blue, Ui.Run(() => Row(form.LST_AutoDiscovery, "127.0.0.13").ForeColor));
+                Assert.NotEqual(Color.Blue, Ui.Run(() => Row(form.LST_AutoDiscovery, "127.0.0.2").ForeColor));
 
                 // Access mode's Auto-Discovery comes back from the other tab and discovers again.
                 ShowAddressBook();

@@ -169,9 +169,15 @@ namespace ObviVo.Tests
             Ui.WaitUntil(() => Log().Contains(line), "the stand-in to log \"" + line + "\"");
         }
 
+        // The row showing the address, or null; read it on the UI thread.
+        protected static ListViewItem Row(ListView list, string address)
+        {
+            return list.Items.Cast<ListViewItem>().FirstOrDefault(i => i.SubItems[1].Text == address);
+        }
+
         protected string Cell(ListView list, string address, int column)
         {
-            return Ui.Run(() => list.Items.Cast<ListViewItem>().Where(i => i.SubItems[1].Text == address).Select(i => i.SubItems[column].Text).FirstOrDefault());
+            return Ui.Run(() => Row(list, address) == null ? null : Row(list, address).SubItems[column].Text);
         }
 
         protected void WaitForRow(ListView list, string address, int imageIndex = 1)
