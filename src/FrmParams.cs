@@ -973,19 +973,19 @@ namespace ObviVo
                     MessageBox.Show(e.ChangedItem.Label + " is not a valid Address");
                     if (e.ChangedItem.Label == "ServerIP")
                     {
-                        op.ServerIP = e.OldValue == null ? "" : e.OldValue.ToString();
+                        op.ServerIP = sCurServerIpAddress;
                     }
                     else if (e.ChangedItem.Label == "DeviceIP")
                     {
-                        op.DeviceIP = e.OldValue == null ? "" : e.OldValue.ToString();
+                        op.DeviceIP = sCurDeviceIpAddress;
                     }
                     else if (e.ChangedItem.Label == "SubNetMask")
                     {
-                        op.SubNetMask = e.OldValue == null ? "" : e.OldValue.ToString();
+                        op.SubNetMask = sCurSubnet;
                     }
                     else if (e.ChangedItem.Label == "GateWay")
                     {
-                        op.GateWay = e.OldValue == null ? "" : e.OldValue.ToString();
+                        op.GateWay = sCurGateWay;
                     }
                 }
                 else if (e.ChangedItem.Label == "DeviceIP")

@@ -1,5 +1,5 @@
+using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Ini;
 using Xunit;
@@ -8,12 +8,19 @@ namespace ObviVo.Tests
 {
     public class DeviceSettingsTests : ProgramTest
     {
+        private IAsyncResult settingsClick;
+
         // Opens FrmParams on the rows with the given button, once the device's "G" values are in.
         private FrmParams OpenSettings(ListView list, string button, params string[] addresses)
         {
+            // The last click returns once its window has closed and the list has been cleared.
+            if (settingsClick != null)
+            {
+                Ui.WaitUntilReturned(settingsClick);
+            }
             WaitForRow(list, addresses.Last());
             Select(list, addresses);
-            Ui.Post(() => Ui.Find<Button>(form, button).PerformClick());
+            settingsClick = Ui.Post(() => Ui.Find<Button>(form, button).PerformClick());
             FrmParams settings = Ui.WaitForForm<FrmParams>();
             Ui.WaitUntil(() => Ui.Find<TextBox>(settings, "txt_horinonDisp").Text == "15", "the device's values");
             return settings;
@@ -24,8 +31,9 @@ namespace ObviVo.Tests
             return Ui.Find<PropertyGrid>(settings, "propgrd").SelectedObject;
         }
 
-        // Sets a value in the Network grid and raises the grid's change event, as typing it does.
-        private static void Edit(FrmParams settings, string label, object value)
+        // Commits a typed value in the Network grid through its entry's SetValue, as Mono's grid
+        // does when the value is typed, which raises PropertyValueChanged.
+        private static void Edit(FrmParams settings, string label, string value)
         {
             PropertyGrid grid = Ui.Find<PropertyGrid>(settings, "propgrd");
             GridItem root = grid.SelectedGridItem;
@@ -34,9 +42,8 @@ namespace ObviVo.Tests
                 root = root.Parent;
             }
             GridItem item = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>().Concat(new[] { c })).First(i => i.Label == label);
-            object old = item.Value;
-            item.PropertyDescriptor.SetValue(grid.SelectedObject, value);
-            typeof(FrmParams).GetMethod("propgrd_PropertyValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(settings, new object[] { grid, new PropertyValueChangedEventArgs(item, old) });
+            grid.SelectedGridItem = item;
+            item.GetType().GetMethod("SetValue", new[] { typeof(object), typeof(string).MakeByRefType() }).Invoke(item, new object[] { value, null });
         }
 
         private static void ShowTab(FrmParams settings, string page)
@@ -47,6 +54,13 @@ namespace ObviVo.Tests
         private string[] Sent(string command)
         {
             return Log().Where(l => l.Contains(" " + command)).OrderBy(l => l).ToArray();
+        }
+
+        // The commands reach the stand-in after the handler that sends them has returned.
+        private void AssertSent(string command, params string[] expected)
+        {
+            Ui.WaitUntil(() => Sent(command).Length >= expected.Length, expected.Length + " \"" + command + "\" commands");
+            Assert.Equal(expected, Sent(command));
         }
 
         [Fact]
@@ -71,7 +85,7 @@ namespace ObviVo.Tests
             // A new address turns DHCP off; firmware 1.40.14 moves with "*SIP", to the device and
             // to the broadcast address.
             WaitForRow(form.LST_AutoDiscovery, "127.0.0.12");
-            Assert.Equal(new[] { "127.0.0.1 *SIP127.0.0.12", "127.0.0.2 *SHN20", "127.0.0.2 *SIP127.0.0.12", "127.0.0.2 *SPR7100/DH0" }, Sent("*S"));
+            AssertSent("*S", "127.0.0.1 *SIP127.0.0.12", "127.0.0.2 *SHN20", "127.0.0.2 *SIP127.0.0.12", "127.0.0.2 *SPR7100/DH0");
             Assert.Equal("7100", Cell(form.LST_AutoDiscovery, "127.0.0.12", 9));
             Assert.Equal("0-Disable", Cell(form.LST_AutoDiscovery, "127.0.0.12", 2));
         }
@@ -91,24 +105,33 @@ namespace ObviVo.Tests
             });
 
             WaitForRow(form.LST_AddressBook, "127.0.0.13");
-            Assert.Equal(new[] { "127.0.0.1 *A00:1A:2B:3C:4D:02/127.0.0.13", "127.0.0.3 *A00:1A:2B:3C:4D:02/127.0.0.13" }, Sent("*"));
+            AssertSent("*", "127.0.0.1 *A00:1A:2B:3C:4D:02/127.0.0.13", "127.0.0.3 *A00:1A:2B:3C:4D:02/127.0.0.13");
             Assert.Equal(new[] { "IP1=127.0.0.13" }, new IniFile(Program.AddressBook).ReadSection("Address"));
         }
 
         [Fact]
-        public void AnInvalidAddressIsRefusedAndTheOldValueReturnsForOneDeviceOrSeveral()
+        public void AnInvalidAddressIsRefusedAndNotSentForOneDeviceOrSeveral()
         {
             FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2");
-            Ui.Post(() => Edit(settings, "ServerIP", "10.0.0.300"));
-            Assert.Equal("ServerIP is not a valid Address", Ui.AnswerMessage());
-            Assert.Equal("10.0.0.10", Ui.Run(() => ((FrmParams.AppSettings)Grid(settings)).ServerIP));
-            Ui.Run(() => settings.Close());
+            Refuse(settings, "ServerIP", "10.0.0.300", "7100");
+            AssertSent("*S", "127.0.0.2 *SPR7100");
 
             settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
-            Ui.Post(() => Edit(settings, "GateWay", "127.0.1"));
-            Assert.Equal("GateWay is not a valid Address", Ui.AnswerMessage());
-            Assert.Equal("127.0.0.1", Ui.Run(() => ((FrmParams.SetGetALLSettings)Grid(settings)).GateWay));
-            Ui.Run(() => settings.Close());
+            Refuse(settings, "GateWay", "127.0.1", "7200");
+            AssertSent("*S", "127.0.0.2 *SPR7100", "127.0.0.2 *SPR7200", "127.0.0.3 *SPN7001/PR7200/PS10.0.0.10/DH1");
+        }
+
+        // Types the invalid address and a new server port into the grid, then presses OK.
+        private void Refuse(FrmParams settings, string label, string address, string serverPort)
+        {
+            IAsyncResult edit = Ui.Post(() => Edit(settings, label, address));
+            Assert.Equal(label + " is not a valid Address", Ui.AnswerMessage());
+            Ui.WaitUntilReturned(edit);
+            Ui.Run(() =>
+            {
+                Edit(settings, "ServerPort", serverPort);
+                Ui.Find<Button>(settings, "Btn_Ok").PerformClick();
+            });
         }
 
         [Fact]
@@ -116,8 +139,9 @@ namespace ObviVo.Tests
         {
             WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
             Select(form.LST_AutoDiscovery, "127.0.0.4");
-            Ui.Post(() => Ui.Raise(form.LST_AutoDiscovery, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0)));
+            IAsyncResult click = Ui.Post(() => Ui.Raise(form.LST_AutoDiscovery, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0)));
             Assert.Equal("Can't change commands for tibbo ", Ui.AnswerMessage());
+            Ui.WaitUntilReturned(click);
             Assert.DoesNotContain(Log(), l => l.EndsWith(" G"));
         }
 
@@ -133,7 +157,7 @@ namespace ObviVo.Tests
             });
 
             Ui.WaitUntil(() => Cell(form.LST_AutoDiscovery, "127.0.0.3", 4) == "7001", "the list to show the new values");
-            Assert.Equal(new[] { "127.0.0.2 *SPR7003", "127.0.0.3 *SPN7001/PS10.0.0.10/DH1" }, Sent("*S"));
+            AssertSent("*S", "127.0.0.2 *SPR7003", "127.0.0.3 *SPN7001/PS10.0.0.10/DH1");
         }
 
         [Fact]
@@ -153,7 +177,7 @@ namespace ObviVo.Tests
             settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
             ShowTab(settings, "Tab_Debug");
             Ui.Run(() => Ui.Find<Button>(settings, "Btn_Restart").PerformClick());
-            Ui.WaitUntil(() => Sent("*R").Length == 2, "both restarts");
+            AssertSent("*R", "127.0.0.2 *R", "127.0.0.3 *R");
             Assert.Equal(new[] { "127.0.0.2 *D", "127.0.0.3 *D" }, Sent("*D"));
             Assert.Equal(new[] { "127.0.0.2 *SER", "127.0.0.3 *SER" }, Sent("*SER"));
             Assert.Equal(new[] { "127.0.0.2 *SBZ2", "127.0.0.3 *SBZ2" }, Sent("*SBZ2"));

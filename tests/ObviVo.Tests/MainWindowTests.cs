@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,12 +49,13 @@ namespace ObviVo.Tests
                 Ui.Post(() => Ui.Find<Button>(form, "Btn_Add").PerformClick());
                 AddToAddressBook add = Ui.WaitForForm<AddToAddressBook>();
 
-                Ui.Post(() =>
+                IAsyncResult refused = Ui.Post(() =>
                 {
                     Ui.Find<TextBox>(add, "txt_IPAddress").Text = "300.1.1.1";
                     Ui.Find<Button>(add, "Btn_Ok").PerformClick();
                 });
                 Assert.Equal("300.1.1.1 is not a valid Address", Ui.AnswerMessage());
+                Ui.WaitUntilReturned(refused);
                 Assert.Equal(new[] { "IP1=127.0.0.8" }, new IniFile(Program.AddressBook).ReadSection("Address"));
 
                 Ui.Post(() =>

@@ -48,10 +48,11 @@ namespace ObviVo.Tests
             host.Invoke(work);
         }
 
-        // For what opens a modal window: the UI thread runs it while the test answers.
-        public static void Post(Action work)
+        // For what opens a modal window: the UI thread runs it while the test answers. The
+        // result tells when the work has returned, after the windows it opened have closed.
+        public static IAsyncResult Post(Action work)
         {
-            host.BeginInvoke(work);
+            return host.BeginInvoke(work);
         }
 
         public static T WaitFor<T>(Func<T> found, string what, int timeoutMs = 10000) where T : class
@@ -71,6 +72,13 @@ namespace ObviVo.Tests
         public static void WaitUntil(Func<bool> condition, string what, int timeoutMs = 10000)
         {
             WaitFor(() => condition() ? "" : null, what, timeoutMs);
+        }
+
+        // A message box hides before MessageBox.Show returns to the handler, so what the handler
+        // does after it is read only once the posted work has returned.
+        public static void WaitUntilReturned(IAsyncResult posted)
+        {
+            WaitUntil(() => posted.IsCompleted, "the posted work to return");
         }
 
         public static T WaitForForm<T>() where T : Form
@@ -135,7 +143,9 @@ namespace ObviVo.Tests
     // on loopback addresses, and an address book of its own.
     public abstract class ProgramTest : IDisposable
     {
-        protected readonly StringWriter standInLog = new StringWriter();
+        private readonly StringWriter standInText = new StringWriter();
+        // The stand-in writes each line through this wrapper, which locks itself while it writes.
+        private readonly TextWriter standInLog;
         protected readonly StandIn standIn;
         protected Form1 form;
         private readonly System.Collections.Generic.List<string> tempFiles = new System.Collections.Generic.List<string>();
@@ -143,9 +153,10 @@ namespace ObviVo.Tests
         protected ProgramTest(bool withDevices = true)
         {
             File.Delete(Program.AddressBook);
+            standInLog = TextWriter.Synchronized(standInText);
             if (withDevices)
             {
-                standIn = new StandIn(TextWriter.Synchronized(standInLog));
+                standIn = new StandIn(standInLog);
                 standIn.Start();
             }
             Ui.Run(() =>
@@ -160,7 +171,7 @@ namespace ObviVo.Tests
         {
             lock (standInLog)
             {
-                return standInLog.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                return standInText.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             }
         }
 
