@@ -18,11 +18,17 @@ namespace ObviVo.Tests
             {
                 Ui.WaitUntilReturned(settingsClick);
             }
-            WaitForRow(list, addresses.Last());
+            // The devices answer the discovery in any order.
+            foreach (string address in addresses)
+            {
+                WaitForRow(list, address);
+            }
             Select(list, addresses);
             settingsClick = Ui.Post(() => Ui.Find<Button>(form, button).PerformClick());
             FrmParams settings = Ui.WaitForForm<FrmParams>();
-            Ui.WaitUntil(() => Ui.Find<TextBox>(settings, "txt_horinonDisp").Text == "15", "the device's values");
+            // The fields' own fallbacks match the stand-in's values, so the wait is for the
+            // retry count, the last value that the reply to "G" fills in.
+            Ui.WaitUntil(() => Ui.Field(Ui.Field(settings, "MyDeviceSetting"), "UDPRetry") != null, "the device's values");
             return settings;
         }
 

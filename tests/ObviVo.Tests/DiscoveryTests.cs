@@ -12,9 +12,7 @@ namespace ObviVo.Tests
             [Fact]
             public void ListsEachDeviceUnderItsOwnAddressWithEachValueInItsColumn()
             {
-                WaitForRow(form.LST_AutoDiscovery, "127.0.0.2");
-                WaitForRow(form.LST_AutoDiscovery, "127.0.0.3");
-                WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
+                WaitForDevices();
                 Ui.Run(() =>
                 {
                     Assert.Equal(new[] { "00:1A:2B:3C:4D:01", "127.0.0.2", "1-Enable", "100201", "7001", "1.40.14", "255.0.0.0", "127.0.0.1", "10.0.0.10", "7001", "Front door", "ENG", "Lobby" },
@@ -45,10 +43,12 @@ namespace ObviVo.Tests
                 Assert.NotEqual(Color.Blue, Ui.Run(() => Row(form.LST_AutoDiscovery, "127.0.0.2").ForeColor));
 
                 // Access mode's Auto-Discovery comes back from the other tab and discovers again.
+                // A pass closed early sends fewer probes, so they are counted from here.
                 ShowAddressBook();
+                int probes = Log().Count(l => l == "127.0.0.1 X");
                 Ui.Run(() => Ui.Menu(form, "&Access mode", "Auto-Discovery of local Servers").PerformClick());
                 Assert.Equal(0, Ui.Run(() => form.tab_Devices.SelectedIndex));
-                Ui.WaitUntil(() => Log().Count(l => l == "127.0.0.1 X") == 9, "a third pass of three probes");
+                Ui.WaitUntil(() => Log().Count(l => l == "127.0.0.1 X") >= probes + 3, "a third pass of three probes");
                 WaitForRow(form.LST_AutoDiscovery, "127.0.0.13");
             }
         }

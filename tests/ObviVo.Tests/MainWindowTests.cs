@@ -87,7 +87,7 @@ namespace ObviVo.Tests
             [Fact]
             public void ExportWritesTheShownListAsCsv()
             {
-                WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
+                WaitForDevices();
                 string discovered = TempFile(".csv");
                 Ui.Post(() => Ui.Find<Button>(form, "Btn_Save").PerformClick());
                 Ui.AnswerFile(discovered);
@@ -110,7 +110,7 @@ namespace ObviVo.Tests
             [Fact]
             public void AColumnClickSortsByItAndASecondOneReverses()
             {
-                WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
+                WaitForDevices();
                 Ui.Run(() => Ui.Raise(form.LST_AutoDiscovery, "OnColumnClick", new ColumnClickEventArgs(4)));
                 Assert.Equal(new[] { "1001", "7001", "7002" }, Ui.Run(() => form.LST_AutoDiscovery.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray()));
                 Ui.Run(() => Ui.Raise(form.LST_AutoDiscovery, "OnColumnClick", new ColumnClickEventArgs(4)));

@@ -196,6 +196,14 @@ namespace ObviVo.Tests
             Ui.WaitUntil(() => list.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == address && i.ImageIndex == imageIndex), "a row for " + address);
         }
 
+        // The stand-in's three devices answer the discovery probe in any order.
+        protected void WaitForDevices()
+        {
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.2");
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.3");
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.4", 0);
+        }
+
         protected void Select(ListView list, params string[] addresses)
         {
             Ui.Run(() =>
