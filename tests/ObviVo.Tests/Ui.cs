@@ -81,15 +81,25 @@ namespace ObviVo.Tests
             WaitUntil(() => posted.IsCompleted, "the posted work to return");
         }
 
+        // Mono adds and removes a form of any thread under a lock on Application.OpenForms, and
+        // the upload's message boxes open on a thread of their own, so it is read under that lock.
+        public static Form[] OpenForms()
+        {
+            lock (Application.OpenForms)
+            {
+                return Application.OpenForms.Cast<Form>().ToArray();
+            }
+        }
+
         public static T WaitForForm<T>() where T : Form
         {
-            return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible), typeof(T).Name);
+            return WaitFor(() => OpenForms().OfType<T>().FirstOrDefault(f => f.Visible), typeof(T).Name);
         }
 
         // Clicks a button of the open message box and returns the box's text.
         public static string AnswerMessage(string button = "OK")
         {
-            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "a message box");
+            Form box = WaitFor(() => OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "a message box");
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             box.BeginInvoke((MethodInvoker)delegate { box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick(); });
             WaitUntil(() => box.IsDisposed || !box.Visible, "the message box to close");
@@ -107,7 +117,7 @@ namespace ObviVo.Tests
         // Types the path into the open file dialog and confirms it.
         public static void AnswerFile(string path)
         {
-            Form dialog = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible), "a file dialog");
+            Form dialog = WaitFor(() => OpenForms().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible), "a file dialog");
             dialog.BeginInvoke((MethodInvoker)delegate
             {
                 dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
@@ -244,7 +254,7 @@ namespace ObviVo.Tests
                     ((IDisposable)sock).Dispose();
                 }
                 // Whatever a failed test left open goes too, so the next test starts clean.
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form open in Ui.OpenForms())
                 {
                     open.Close();
                 }
