@@ -207,7 +207,7 @@ namespace ObviVo
                 string strSend = ParamArr[0].ToString();
                 int nPort = Convert.ToInt32(ParamArr[1]);
                 IPEndPoint endPoint = null;
-                sock = new UdpClient();
+                UdpClient sock = this.sock = new UdpClient();
                 endPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), nPort);
                 Byte[] sendbuf = Encoding.ASCII.GetBytes(strSend);
                 sock.Send(sendbuf, sendbuf.Length, endPoint);
@@ -243,7 +243,8 @@ namespace ObviVo
         {
             // Closing sock ends the previous pass's blocking receive before a new pass starts.
             if (sock != null) sock.Close();
-            // Dropping the reference does not stop the thread; the socket close above does.
+            // Dropping the reference does not stop a discovery thread; the socket close above does.
+            // An address book pass stops at its next entry.
             if (GetAThrd != null) GetAThrd = null;
             // The current IPs are saved before the list is cleared, so
             // ChangeForeColorAutoDiscovery can mark devices that were not there last time.
@@ -799,6 +800,8 @@ namespace ObviVo
             sArrValues = iniFile.ReadSection("Address");
             for (int i = 0; i < sArrValues.Length; i++)
             {
+                // A newer pass has taken GetAThrd, and this one stops.
+                if (GetAThrd != Thread.CurrentThread) return;
                 string sCurAddIP = sArrValues[i].Substring(sArrValues[i].IndexOf('=') + 1);
                 sCurAddIP = sCurAddIP.Trim();
                 if (sCurAddIP.Length != 0)
@@ -841,7 +844,15 @@ namespace ObviVo
                 Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, 100);
                 byte[] sendbuf = Encoding.ASCII.GetBytes(strSend);
-                sock.SendTo(sendbuf, sendbuf.Length, SocketFlags.None, remoteEndPoint);
+                try
+                {
+                    sock.SendTo(sendbuf, sendbuf.Length, SocketFlags.None, remoteEndPoint);
+                }
+                catch
+                {
+                    sock.Close();
+                    throw;
+                }
 
                 IPEndPoint recvIpEndPoint = new IPEndPoint(IPAddress.Any, nPort);
                 EndPoint remote = (EndPoint)(recvIpEndPoint);
@@ -1416,7 +1427,15 @@ namespace ObviVo
             {
                 sendbuf = concatByteArrays(sendbuf, arr, sendbuf.Length, arr.Length);
             }
-            sock.SendTo(sendbuf, sendbuf.Length, SocketFlags.None, ipep);
+            try
+            {
+                sock.SendTo(sendbuf, sendbuf.Length, SocketFlags.None, ipep);
+            }
+            catch
+            {
+                sock.Close();
+                throw;
+            }
             IPEndPoint recvIpEndPoint = new IPEndPoint(IPAddress.Any, 65535);
             EndPoint remote = (EndPoint)(recvIpEndPoint);
             int recv = 0;

@@ -372,6 +372,7 @@ namespace ObviVo
         {
             this.AcceptButton = Btn_Ok;
             propgrd.PropertySort = PropertySort.NoSort;
+            TurnOnOffParams(false);
             if (MyList.SelectedItems.Count == 1)
             {
                 btn_Save.Enabled = true;
@@ -432,7 +433,6 @@ namespace ObviVo
                 Thread tmp = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
                 tmp.Start(objecttopass);
             }
-            TurnOnOffParams(false);
         }
 
         private void Btn_Cancel_Click(object sender, EventArgs e)
@@ -442,9 +442,9 @@ namespace ObviVo
 
         public static void SetCommands(String sIPAddr, String sCmd)
         {
+            UdpClient sndClient = new UdpClient();
             try
             {
-                UdpClient sndClient = new UdpClient();
                 IPEndPoint DestinationEndPoint = new IPEndPoint(IPAddress.Parse(sIPAddr), 65535);
                 Byte[] sndbuf = System.Text.Encoding.ASCII.GetBytes(sCmd);
                 sndClient.Send(sndbuf, sndbuf.Length, DestinationEndPoint);
@@ -452,15 +452,16 @@ namespace ObviVo
             }
             catch (Exception ex)
             {
+                sndClient.Close();
                 MessageBox.Show("Set Command :" + ex.Message, "Exption", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void SetCommandByBrodCast(String sIPAddr, String sCmd)
         {
+            UdpClient sndClient = new UdpClient();
             try
             {
-                UdpClient sndClient = new UdpClient();
                 IPEndPoint DestinationEndPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), 65535);
                 Byte[] sndbuf = System.Text.Encoding.ASCII.GetBytes(sCmd);
                 sndClient.Send(sndbuf, sndbuf.Length, DestinationEndPoint);
@@ -468,12 +469,14 @@ namespace ObviVo
             }
             catch (Exception ex)
             {
+                sndClient.Close();
                 MessageBox.Show("Set Command :" + ex.Message, "Exption", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         void SendReceiveUDB(object obj)
         {
+            UdpClient sndClient = new UdpClient();
             try
             {
                 String[] arr = new String[3];
@@ -482,7 +485,7 @@ namespace ObviVo
                 String sIPDestAddress = arr[1];
                 String sUnitType = arr[2];
                 String sMacAdd = arr[3];
-                UdpClient sndClient = new UdpClient();
+                sndClient.Client.ReceiveTimeout = 5000;
                 IPEndPoint DestinationEndPoint = new IPEndPoint(IPAddress.Parse(sIPDestAddress), 65535);
                 Byte[] sndbuf = System.Text.Encoding.ASCII.GetBytes(sCmd);
                 sndClient.Send(sndbuf, sndbuf.Length, DestinationEndPoint);
@@ -496,10 +499,13 @@ namespace ObviVo
                 {
                     Invoke(new GuidThreadCallBack2(FillImportantParams), rcvStr, sIPDestAddress, sUnitType);
                 }
-                sndClient.Close();
             }
             catch
             {
+            }
+            finally
+            {
+                sndClient.Close();
             }
         }
 
@@ -852,6 +858,8 @@ namespace ObviVo
             {
                 SetGetALLSettings op = (SetGetALLSettings)propgrd.SelectedObject;
                 string sNewParams = "";
+                // Every device is compared with the values read from the first one.
+                DeviceSetting LoadedSetting = MyDeviceSetting;
                 for (int i = 0; i < MyList.SelectedItems.Count; i++)
                 {
                     sNewParams = "";
@@ -949,6 +957,7 @@ namespace ObviVo
                                 sNewParams += "DH" + iTmp;
                             }
                         }
+                        MyDeviceSetting = LoadedSetting;
                         SetImportantParams();
                         if (sNewParams.Length > 0)
                         {
@@ -1001,10 +1010,10 @@ namespace ObviVo
 
         private void Btn_Debug_Click(object sender, EventArgs e)
         {
-            String[] tmp = new String[4];
             Lst_Debug.Items.Clear();
             for (int i = 0; i < MyList.SelectedItems.Count; i++)
             {
+                String[] tmp = new String[4];
                 tmp[0] = "*D";
                 tmp[1] = MyList.SelectedItems[i].SubItems[1].Text;
                 tmp[2] = "";
@@ -1393,7 +1402,7 @@ namespace ObviVo
                         nTmp = 1;
                         if (sNewParams.Length > 0)
                         {
-                            sNewParams = "/1X" + nTmp + ":" + txtUser_802x.Text.Trim() + ":" + txtPass_802x.Text.Trim();
+                            sNewParams = sNewParams + "/1X" + nTmp + ":" + txtUser_802x.Text.Trim() + ":" + txtPass_802x.Text.Trim();
                         }
                         else
                         {
@@ -1401,7 +1410,7 @@ namespace ObviVo
                         }
                     }
                 }
-                if (txtPass_802x.Text != MyDeviceSetting.txtPass_802x)
+                else if (txtPass_802x.Text != MyDeviceSetting.txtPass_802x)
                 {
                     MyDeviceSetting.txtPass_802x = txtPass_802x.Text.Trim();
                     if (radOn_802x.Checked)
@@ -1409,7 +1418,7 @@ namespace ObviVo
                         nTmp = 1;
                         if (sNewParams.Length > 0)
                         {
-                            sNewParams = "/1X" + nTmp + ":" + txtUser_802x.Text.Trim() + ":" + txtPass_802x.Text.Trim();
+                            sNewParams = sNewParams + "/1X" + nTmp + ":" + txtUser_802x.Text.Trim() + ":" + txtPass_802x.Text.Trim();
                         }
                         else
                         {
@@ -1860,7 +1869,7 @@ namespace ObviVo
         {
             int nNumText = 0;
             sTmpText = sTmpText.Trim();
-            if (sTmpText.Length > 0 && (int.TryParse(sTmpText, out nNumText) == false && nNumText <= 0))
+            if (sTmpText.Length > 0 && (int.TryParse(sTmpText, out nNumText) == false || nNumText <= 0))
             {
                 MessageBox.Show("Invalid input !!! " + Environment.NewLine + "Please Enter a number bigger than 0 ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;

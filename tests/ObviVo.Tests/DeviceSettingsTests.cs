@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
+using DeviceStandIn;
 using Ini;
 using Xunit;
 
@@ -72,6 +76,8 @@ namespace ObviVo.Tests
         [Fact]
         public void SettingsShowTheRowAndTheDeviceValuesAndOkSendsOnlyWhatChanged()
         {
+            // 802.1X is on at the device: its new user and password go with the other changes.
+            standIn.Devices[0].Values["1X"] = "1:guard:pw";
             FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2");
             Ui.Run(() =>
             {
@@ -84,6 +90,8 @@ namespace ObviVo.Tests
                 op.ServerPort = 7100;
                 Edit(settings, "DeviceIP", "127.0.0.12");
                 Ui.Find<TextBox>(settings, "txt_horinonDisp").Text = "20";
+                Ui.Find<TextBox>(settings, "txtUser_802x").Text = "guard2";
+                Ui.Find<TextBox>(settings, "txtPass_802x").Text = "pw2";
             });
             Ui.Post(() => Ui.Find<Button>(settings, "Btn_Ok").PerformClick());
             Assert.Equal("Are you sure ?", Ui.AnswerMessage("Yes"));
@@ -91,7 +99,7 @@ namespace ObviVo.Tests
             // A new address turns DHCP off; firmware 1.40.14 moves with "*SIP", to the device and
             // to the broadcast address.
             WaitForRow(form.LST_AutoDiscovery, "127.0.0.12");
-            AssertSent("*S", "127.0.0.1 *SIP127.0.0.12", "127.0.0.2 *SHN20", "127.0.0.2 *SIP127.0.0.12", "127.0.0.2 *SPR7100/DH0");
+            AssertSent("*S", "127.0.0.1 *SIP127.0.0.12", "127.0.0.2 *SHN20/1X1:guard2:pw2", "127.0.0.2 *SIP127.0.0.12", "127.0.0.2 *SPR7100/DH0");
             Assert.Equal("7100", Cell(form.LST_AutoDiscovery, "127.0.0.12", 9));
             Assert.Equal("0-Disable", Cell(form.LST_AutoDiscovery, "127.0.0.12", 2));
         }
@@ -157,13 +165,55 @@ namespace ObviVo.Tests
             FrmParams settings = OpenSettings(form.LST_AutoDiscovery, "Btn_Settings", "127.0.0.2", "127.0.0.3");
             Ui.Run(() =>
             {
-                // The grid starts from the first device's row.
+                // The grid starts from the first device's row; the other pages' changes go to
+                // every device.
                 ((FrmParams.SetGetALLSettings)Grid(settings)).ServerPort = 7003;
-                Ui.Find<Button>(settings, "Btn_Ok").PerformClick();
+                Ui.Find<RadioButton>(settings, "RadOn_Hide").Checked = true;
             });
+            Ui.Post(() => Ui.Find<Button>(settings, "Btn_Ok").PerformClick());
+            Assert.Equal("Are you sure ?", Ui.AnswerMessage("Yes"));
+            Assert.Equal("Are you sure ?", Ui.AnswerMessage("Yes"));
 
             Ui.WaitUntil(() => Cell(form.LST_AutoDiscovery, "127.0.0.3", 4) == "7001", "the list to show the new values");
-            AssertSent("*S", "127.0.0.2 *SPR7003", "127.0.0.3 *SPN7001/PS10.0.0.10/DH1");
+            AssertSent("*S", "127.0.0.2 *SPR7003", "127.0.0.2 *SRN1", "127.0.0.3 *SPN7001/PS10.0.0.10/DH1", "127.0.0.3 *SRN1");
+        }
+
+        [Fact]
+        public void TheSettingsQueryGivesUpOnADeviceThatDoesNotAnswer()
+        {
+            WaitForRow(form.LST_AutoDiscovery, "127.0.0.2");
+            // The stand-in stops, and a socket of the test's own takes the device's address
+            // without ever answering.
+            standIn.Dispose();
+            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), StandIn.Port)))
+            {
+                device.Client.ReceiveTimeout = 10000;
+                Select(form.LST_AutoDiscovery, "127.0.0.2");
+                Ui.Post(() => Ui.Find<Button>(form, "Btn_Settings").PerformClick());
+                FrmParams settings = Ui.WaitForForm<FrmParams>();
+                IPEndPoint query = null;
+                Assert.Equal("G", Encoding.ASCII.GetString(device.Receive(ref query)));
+                Ui.Run(() => settings.Close());
+                // The query's port is free once its socket is closed.
+                Ui.WaitUntil(() => CanBind(query.Port), "the query to close its socket", 15000);
+            }
+        }
+
+        private static bool CanBind(int port)
+        {
+            try
+            {
+                using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                {
+                    socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                    socket.Bind(new IPEndPoint(IPAddress.Any, port));
+                }
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         [Fact]
