@@ -225,10 +225,10 @@ namespace ObviVo
                     strDstIpAddr = endPoint.Address.ToString();
                     string strReturn = Encoding.ASCII.GetString(ret);
                     GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAutoDiscoveryList);
-                    object[] args = { strReturn, strDstIpAddr };
                     // Invoke waits for the UI thread to add or update the row before the next
-                    // reply is read. The colour pass then runs after every reply.
-                    Invoke(FBLD,args);
+                    // reply is read; once Refresh has closed this pass's socket, it adds none. The
+                    // colour pass then runs after every reply.
+                    Invoke(new MethodInvoker(delegate { if (sock.Client != null) FBLD(strReturn, strDstIpAddr); }));
                     Invoke(new GuidThreadCallBack4(ChangeForeColorAutoDiscovery));
                 }
             }
@@ -1035,13 +1035,15 @@ namespace ObviVo
             // upload on its own thread. The bar moves one step every 200 ms and is held at 99
             // until the upload ends. It reaches 99 after about 20 seconds, whatever the upload's
             // real progress.
-            UpdateThrd = new Thread(UpdateFirmaware);
-            UpdateThrd.Start();
             MWA.Progress.IProgressCallback progress = status as MWA.Progress.IProgressCallback;
             try
             {
                 int index = 0;
                 progress.Begin(0, 100);
+                // The upload starts once Begin has waited for the window, so a message box that
+                // it shows opens above the window and can be answered.
+                UpdateThrd = new Thread(UpdateFirmaware);
+                UpdateThrd.Start();
                 do
                 {
                     if (index >= 100)
