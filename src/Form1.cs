@@ -224,11 +224,10 @@ namespace ObviVo
                     string strDstIpAddr = "";
                     strDstIpAddr = endPoint.Address.ToString();
                     string strReturn = Encoding.ASCII.GetString(ret);
-                    GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAutoDiscoveryList);
                     // Invoke waits for the UI thread to add or update the row before the next
                     // reply is read; once Refresh has closed this pass's socket, it adds none. The
                     // colour pass then runs after every reply.
-                    Invoke(new MethodInvoker(delegate { if (sock.Client != null) FBLD(strReturn, strDstIpAddr); }));
+                    Invoke(new MethodInvoker(delegate { if (sock.Client != null) FillAutoDiscoveryList(strReturn, strDstIpAddr); }));
                     Invoke(new GuidThreadCallBack4(ChangeForeColorAutoDiscovery));
                 }
             }
