@@ -46,7 +46,7 @@ namespace ObviVo
             this.Clm_Mac = new System.Windows.Forms.ColumnHeader();
             this.Clm_DeviceIP = new System.Windows.Forms.ColumnHeader();
             this.Clm_DHCP = new System.Windows.Forms.ColumnHeader();
-            this.Clm_DeviceName = new System.Windows.Forms.ColumnHeader();
+            this.Clm_Serial = new System.Windows.Forms.ColumnHeader();
             this.Clm_DevicePort = new System.Windows.Forms.ColumnHeader();
             this.Clm_Firmware = new System.Windows.Forms.ColumnHeader();
             this.Clm_SubNet = new System.Windows.Forms.ColumnHeader();
@@ -360,7 +360,7 @@ namespace ObviVo
             this.Clm_Mac,
             this.Clm_DeviceIP,
             this.Clm_DHCP,
-            this.Clm_DeviceName,
+            this.Clm_Serial,
             this.Clm_DevicePort,
             this.Clm_Firmware,
             this.Clm_SubNet,
@@ -401,10 +401,10 @@ namespace ObviVo
             // 
             this.Clm_DHCP.Text = "DHCP";
             // 
-            // Clm_DeviceName
+            // Clm_Serial
             // 
-            this.Clm_DeviceName.Text = "Serial";
-            this.Clm_DeviceName.Width = 90;
+            this.Clm_Serial.Text = "Serial";
+            this.Clm_Serial.Width = 90;
             // 
             // Clm_DevicePort
             // 
@@ -766,7 +766,7 @@ namespace ObviVo
         private System.Windows.Forms.ColumnHeader Clm_SubNet;
         private System.Windows.Forms.ColumnHeader Clm_DevicePort;
         private System.Windows.Forms.ColumnHeader Clm_ServerPort;
-        private System.Windows.Forms.ColumnHeader Clm_DeviceName;
+        private System.Windows.Forms.ColumnHeader Clm_Serial;
         private System.Windows.Forms.ColumnHeader Clm_Firmware;
         private System.Windows.Forms.ColumnHeader Clm_Comment;
         private System.Windows.Forms.Button Btn_Save;

@@ -265,10 +265,10 @@ namespace ObviVo
         private void FillAutoDiscoveryList(string sReturnData, string sDstIpAddr)
         {
             // Parses one reply and adds or updates its row, matched by MAC. Replies are
-            // '/'-separated. Field 0 is the MAC with its first character dropped, 1 is the subnet,
-            // 2 the DHCP flag, 4 the device port and 5 the comment. With 11 or more fields, fields
-            // 6 to 12 fill the remaining columns and the row gets icon 1. Shorter replies get a
-            // fixed unit type and icon 0, which the settings handlers refuse.
+            // '/'-separated. Field 0 is the MAC with its first character dropped, 1 is the device
+            // port, 2 the DHCP flag, 4 the serial and 5 the description. With 11 or more fields,
+            // fields 6 to 12 fill the remaining columns and the row gets icon 1. Shorter replies
+            // get a fixed unit type and icon 0, which the settings handlers refuse.
             if (InvokeRequired)
             {
                 GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAutoDiscoveryList);
@@ -283,22 +283,22 @@ namespace ObviVo
             int nImageView = 0;
             string strMac = "";
             string strDhcp = "";
-            string strIpAddr = "";
-            string strFirmWareInfo = "";
-            string strSubNet = "";
-            string strGateway = "";
-            string strDevicePort = "";
             string strServerIp = "";
+            string strSubNet = "";
+            string strDevicePort = "";
+            string strGateway = "";
+            string strSerial = "";
+            string strDeviceName = "";
             string strServerPort = "";
             string strComment = "";
             string strUnitType = "";
-            string strDeviceName = "";
+            string strFirmWareInfo = "";
             // Each try block keeps whatever was assigned before an index ran past the end of a
             // short reply. The remaining cells stay empty.
             try
             {
                 strMac = strReturnData[0].Substring(1);
-                strSubNet = strReturnData[1];
+                strDevicePort = strReturnData[1];
                 strDhcp = strReturnData[2];
                 // The flag is tested by letter: "I" shows as enabled and "M" as disabled. Anything
                 // else is shown as received.
@@ -312,7 +312,7 @@ namespace ObviVo
                 }
                 if (strReturnData[4].Length > 0)
                 {
-                    strDevicePort = strReturnData[4];
+                    strSerial = strReturnData[4];
                 }
                 if (strReturnData[5].Length > 0)
                 {
@@ -325,13 +325,13 @@ namespace ObviVo
                 if (strReturnData.Length >= 11)
                 {
                     nImageView = 1;
-                    strDeviceName = strReturnData[6];
-                    strFirmWareInfo = strReturnData[7];
+                    strFirmWareInfo = strReturnData[6];
+                    strSubNet = strReturnData[7];
                     strGateway      = strReturnData[8];
-                    strIpAddr      = strReturnData[9];
+                    strServerIp      = strReturnData[9];
                     strServerPort     = strReturnData[10];
                     strUnitType     = strReturnData[11];
-                    strServerIp         = strReturnData[12];
+                    strDeviceName         = strReturnData[12];
                 }
                 else
                 {
@@ -349,16 +349,16 @@ namespace ObviVo
                     LST_AutoDiscovery.Items[nRow].SubItems[0].Text = strMac;
                     LST_AutoDiscovery.Items[nRow].SubItems[1].Text = sDstIpAddr;
                     LST_AutoDiscovery.Items[nRow].SubItems[2].Text = strDhcp;
-                    LST_AutoDiscovery.Items[nRow].SubItems[3].Text = strDevicePort;
-                    LST_AutoDiscovery.Items[nRow].SubItems[4].Text = strSubNet;
-                    LST_AutoDiscovery.Items[nRow].SubItems[5].Text = strDeviceName;
-                    LST_AutoDiscovery.Items[nRow].SubItems[6].Text = strFirmWareInfo;
+                    LST_AutoDiscovery.Items[nRow].SubItems[3].Text = strSerial;
+                    LST_AutoDiscovery.Items[nRow].SubItems[4].Text = strDevicePort;
+                    LST_AutoDiscovery.Items[nRow].SubItems[5].Text = strFirmWareInfo;
+                    LST_AutoDiscovery.Items[nRow].SubItems[6].Text = strSubNet;
                     LST_AutoDiscovery.Items[nRow].SubItems[7].Text = strGateway;//GateWay
-                    LST_AutoDiscovery.Items[nRow].SubItems[8].Text = strIpAddr;
+                    LST_AutoDiscovery.Items[nRow].SubItems[8].Text = strServerIp;
                     LST_AutoDiscovery.Items[nRow].SubItems[9].Text = strServerPort;
                     LST_AutoDiscovery.Items[nRow].SubItems[10].Text = strComment;//Desc
                     LST_AutoDiscovery.Items[nRow].SubItems[11].Text = strUnitType;
-                    LST_AutoDiscovery.Items[nRow].SubItems[12].Text = strServerIp;
+                    LST_AutoDiscovery.Items[nRow].SubItems[12].Text = strDeviceName;
                     bFoundMac = true;
                     break;
                 }
@@ -369,16 +369,16 @@ namespace ObviVo
                 ListViewItem FB = new ListViewItem(strMac, nImageView);
                 FB.SubItems.Add(sDstIpAddr);
                 FB.SubItems.Add(strDhcp);
+                FB.SubItems.Add(strSerial);
                 FB.SubItems.Add(strDevicePort);
-                FB.SubItems.Add(strSubNet);
-                FB.SubItems.Add(strDeviceName);
                 FB.SubItems.Add(strFirmWareInfo);
+                FB.SubItems.Add(strSubNet);
                 FB.SubItems.Add(strGateway);//GateWay
-                FB.SubItems.Add(strIpAddr);
+                FB.SubItems.Add(strServerIp);
                 FB.SubItems.Add(strServerPort);
                 FB.SubItems.Add(strComment);//Desc
                 FB.SubItems.Add(strUnitType);
-                FB.SubItems.Add(strServerIp);
+                FB.SubItems.Add(strDeviceName);
                 LST_AutoDiscovery.Items.Add(FB);
             }
             lblNumberOfDevices.Text = "Total =  " + LST_AutoDiscovery.Items.Count;
@@ -403,20 +403,20 @@ namespace ObviVo
             int  nImageView = 0;
             string strMac = "";
             string strDhcp = "";
-            string strIpAddr = "";
-            string strFirmWareInfo = "";
-            string strSubNet = "";
-            string strGateway = "";
-            string strDevicePort = "";
             string strServerIp = "";
+            string strSubNet = "";
+            string strDevicePort = "";
+            string strGateway = "";
+            string strSerial = "";
+            string strDeviceName = "";
             string strServerPort = "";
             string strComment = "";
             string strUnitType = "";
-            string strDeviceName = "";
+            string strFirmWareInfo = "";
             try
             {
                 strMac = strReturnData[0].Substring(1);
-                strSubNet = strReturnData[1];
+                strDevicePort = strReturnData[1];
                 strDhcp = strReturnData[2];
                 if (strDhcp.Contains("I"))
                 {
@@ -428,7 +428,7 @@ namespace ObviVo
                 }
                 if (strReturnData[4].Length > 0)
                 {
-                    strDevicePort = strReturnData[4];
+                    strSerial = strReturnData[4];
                 }
                 if (strReturnData[5].Length > 0)
                 {
@@ -441,13 +441,13 @@ namespace ObviVo
                 if (strReturnData.Length >= 11)
                 {
                     nImageView = 1;
-                    strDeviceName = strReturnData[6];
-                    strFirmWareInfo = strReturnData[7];
+                    strFirmWareInfo = strReturnData[6];
+                    strSubNet = strReturnData[7];
                     strGateway      = strReturnData[8];
-                    strIpAddr      = strReturnData[9];
+                    strServerIp      = strReturnData[9];
                     strServerPort     = strReturnData[10];
                     strUnitType     = strReturnData[11];
-                    strServerIp         = strReturnData[12];
+                    strDeviceName         = strReturnData[12];
                 }
                 else
                 {
@@ -467,16 +467,16 @@ namespace ObviVo
                     LST_AddressBook.Items[nRow].SubItems[0].Text = strMac;
                     LST_AddressBook.Items[nRow].SubItems[1].Text = sDstIpAddr;
                     LST_AddressBook.Items[nRow].SubItems[2].Text = strDhcp;
-                    LST_AddressBook.Items[nRow].SubItems[3].Text = strDevicePort; 
-                    LST_AddressBook.Items[nRow].SubItems[4].Text = strSubNet;
-                    LST_AddressBook.Items[nRow].SubItems[5].Text = strDeviceName;
-                    LST_AddressBook.Items[nRow].SubItems[6].Text = strFirmWareInfo;
+                    LST_AddressBook.Items[nRow].SubItems[3].Text = strSerial; 
+                    LST_AddressBook.Items[nRow].SubItems[4].Text = strDevicePort;
+                    LST_AddressBook.Items[nRow].SubItems[5].Text = strFirmWareInfo;
+                    LST_AddressBook.Items[nRow].SubItems[6].Text = strSubNet;
                     LST_AddressBook.Items[nRow].SubItems[7].Text = strGateway;//GateWay
-                    LST_AddressBook.Items[nRow].SubItems[8].Text = strIpAddr;
+                    LST_AddressBook.Items[nRow].SubItems[8].Text = strServerIp;
                     LST_AddressBook.Items[nRow].SubItems[9].Text = strServerPort;
                     LST_AddressBook.Items[nRow].SubItems[10].Text = strComment;//Desc
                     LST_AddressBook.Items[nRow].SubItems[11].Text = strUnitType;
-                    LST_AddressBook.Items[nRow].SubItems[12].Text = strServerIp;
+                    LST_AddressBook.Items[nRow].SubItems[12].Text = strDeviceName;
                     bFoundMac = true;
                     break;
                 }
@@ -488,16 +488,16 @@ namespace ObviVo
                 ListViewItem FB = new ListViewItem(strMac, nImageView);
                 FB.SubItems.Add(sDstIpAddr);
                 FB.SubItems.Add(strDhcp);
+                FB.SubItems.Add(strSerial);
                 FB.SubItems.Add(strDevicePort);
-                FB.SubItems.Add(strSubNet);
-                FB.SubItems.Add(strDeviceName);
                 FB.SubItems.Add(strFirmWareInfo);
+                FB.SubItems.Add(strSubNet);
                 FB.SubItems.Add(strGateway);//GateWay
-                FB.SubItems.Add(strIpAddr);
+                FB.SubItems.Add(strServerIp);
                 FB.SubItems.Add(strServerPort);
                 FB.SubItems.Add(strComment);//Desc
                 FB.SubItems.Add(strUnitType);
-                FB.SubItems.Add(strServerIp);
+                FB.SubItems.Add(strDeviceName);
                 LST_AddressBook.Items.Add(FB);
             }
         }
