@@ -48,7 +48,7 @@ namespace ObviVo
             // commands also use. Index 2 is filled only for address book queries.
             ParamArr = new string[3];
             ParamArr[0] = "X";
-            ParamArr[1] = 65535.ToString();
+            ParamArr[1] = "65535";
             objParam = ParamArr;
             arrIPlist = new ArrayList();
             arrAutoIPlist = new ArrayList();
@@ -153,9 +153,8 @@ namespace ObviVo
         {
             try
             {
-                string[] ParamArr = new string[3];
-                ParamArr = (string[])obj;
-                string strSend = ParamArr[0].ToString();
+                string[] ParamArr = (string[])obj;
+                string strSend = ParamArr[0];
                 int nPort = Convert.ToInt32(ParamArr[1]);
                 Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 IPEndPoint remoteEndPoint = new IPEndPoint(IPAddress.Broadcast, nPort);
@@ -167,7 +166,7 @@ namespace ObviVo
                 sock.SendTo(sendbuf, sendbuf.Length, SocketFlags.None, remoteEndPoint);
 
                 IPEndPoint recvIpEndPoint = new IPEndPoint(IPAddress.Any, nPort);
-                EndPoint remote = (EndPoint)(recvIpEndPoint);
+                EndPoint remote = recvIpEndPoint;
                 sendbuf = new byte[1024];
                 int recv;
                 string strDstIpAddr = "";
@@ -202,13 +201,11 @@ namespace ObviVo
             // is swallowed, and that is how each discovery pass ends.
             try
             {
-                string[] ParamArr = new string[3];
-                ParamArr = (string[])obj;
-                string strSend = ParamArr[0].ToString();
+                string[] ParamArr = (string[])obj;
+                string strSend = ParamArr[0];
                 int nPort = Convert.ToInt32(ParamArr[1]);
-                IPEndPoint endPoint = null;
                 UdpClient sock = this.sock = new UdpClient();
-                endPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), nPort);
+                IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), nPort);
                 Byte[] sendbuf = Encoding.ASCII.GetBytes(strSend);
                 sock.Send(sendbuf, sendbuf.Length, endPoint);
                 Thread.Sleep(100);
@@ -221,8 +218,7 @@ namespace ObviVo
                     // address its reply came from.
                     Byte[] ret = sock.Receive(ref endPoint);
 
-                    string strDstIpAddr = "";
-                    strDstIpAddr = endPoint.Address.ToString();
+                    string strDstIpAddr = endPoint.Address.ToString();
                     string strReturn = Encoding.ASCII.GetString(ret);
                     // Invoke waits for the UI thread to add or update the row before the next
                     // reply is read; once Refresh has closed this pass's socket, it adds none. The
@@ -277,8 +273,7 @@ namespace ObviVo
                 return;
             }
 
-            string[] strReturnData = new string[9];
-            strReturnData = sReturnData.Split('/');
+            string[] strReturnData = sReturnData.Split('/');
             bool bFoundMac = false;
             int nImageView = 0;
             string strMac = "";
@@ -397,8 +392,7 @@ namespace ObviVo
                 return;
             }
 
-            string[] strReturnData = new string[9];
-            strReturnData = sReturnData.Split('/');
+            string[] strReturnData = sReturnData.Split('/');
             bool bFoundMac = false;
             int  nImageView = 0;
             string strMac = "";
@@ -753,7 +747,7 @@ namespace ObviVo
             // from the file.
             for (int nRow = 0; nRow < LST_AddressBook.SelectedItems.Count; nRow++)
             {
-                strIPAddr = LST_AddressBook.SelectedItems[nRow].SubItems[1].Text.ToString();
+                strIPAddr = LST_AddressBook.SelectedItems[nRow].SubItems[1].Text;
                 RemoveFromAddressBook(strIPAddr);
             }
             StartWriteAddressBook();
@@ -795,8 +789,7 @@ namespace ObviVo
             // trimmed value is used as an IP, and blank values are skipped. An entry without '='
             // gives IndexOf -1, so the whole entry is taken as the value.
             IniFile iniFile = new IniFile(Program.AddressBook);
-            string[] sArrValues = new string[1000];
-            sArrValues = iniFile.ReadSection("Address");
+            string[] sArrValues = iniFile.ReadSection("Address");
             for (int i = 0; i < sArrValues.Length; i++)
             {
                 // A newer pass has taken GetAThrd, and this one stops.
@@ -814,7 +807,7 @@ namespace ObviVo
 
                     ParamArr = new string[3];
                     ParamArr[0] = "X";
-                    ParamArr[1] = 65535.ToString();
+                    ParamArr[1] = "65535";
                     ParamArr[2] = sCurAddIP;
                     objParam = ParamArr;
                     SendBroadCastAddressBook(objParam);
@@ -833,11 +826,10 @@ namespace ObviVo
             try
             {
                 // Get the parameters
-                string[] ParamArr = new string[3];
-                ParamArr = (string[])obj;
-                string strSend = ParamArr[0].ToString();
+                string[] ParamArr = (string[])obj;
+                string strSend = ParamArr[0];
                 int nPort = Convert.ToInt32(ParamArr[1]);
-                string strDistIpAddr = ParamArr[2].ToString();
+                string strDistIpAddr = ParamArr[2];
                 
                 IPEndPoint remoteEndPoint = new IPEndPoint(IPAddress.Parse(strDistIpAddr), nPort);
                 Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
@@ -854,7 +846,7 @@ namespace ObviVo
                 }
 
                 IPEndPoint recvIpEndPoint = new IPEndPoint(IPAddress.Any, nPort);
-                EndPoint remote = (EndPoint)(recvIpEndPoint);
+                EndPoint remote = recvIpEndPoint;
 
                 sendbuf = new byte[1024];
                 int recv;
@@ -889,8 +881,7 @@ namespace ObviVo
             // Rewrites every key in the "Address" section whose trimmed value equals sCurIPAddr,
             // so duplicate entries all move to sCurNewIP.
             IniFile iniFile = new IniFile(Program.AddressBook);
-            string[] sArrValues = new string[1000];
-            sArrValues = iniFile.ReadSection("Address");
+            string[] sArrValues = iniFile.ReadSection("Address");
             for (int i = 0; i < sArrValues.Length; i++)
             {
                 string sCurAddIP = sArrValues[i].Substring(sArrValues[i].IndexOf('=') + 1);
@@ -910,8 +901,7 @@ namespace ObviVo
                 // Uses the same matching as UpdateAddressBook and writes each matching key with a
                 // null value. Any exception, including one from the INI read, is ignored.
                 IniFile iniFile = new IniFile(Program.AddressBook);
-                string[] sArrValues = new string[1000];
-                sArrValues = iniFile.ReadSection("Address");
+                string[] sArrValues = iniFile.ReadSection("Address");
                 for (int i = 0; i < sArrValues.Length; i++)
                 {
                     string sCurAddIP = sArrValues[i].Substring(sArrValues[i].IndexOf('=') + 1);
@@ -1171,7 +1161,7 @@ namespace ObviVo
 
                 nsequence = (int)((stream.Length - 4) / 1024);
 
-                if ((int)((stream.Length - 4) % 1024) > 0)
+                if ((stream.Length - 4) % 1024 > 0)
                 {
                     nsequence++;
                 }
@@ -1276,10 +1266,9 @@ namespace ObviVo
                                     strSeq = nseq.ToString();
                                 }
                                 memStream.Write(buffer, 0, len);
-                                string strCode = "0";
                                 // The checksum covers the full buffer, padding included, so it
                                 // matches the bytes actually sent.
-                                strCode = GetCheckSum(buffer, buffer.Length);
+                                string strCode = GetCheckSum(buffer, buffer.Length);
                                 strSend = "*U" + strSeq + strCode;
                                 bool isOk = false;
                                     int nTryCount = 0;
@@ -1438,7 +1427,7 @@ namespace ObviVo
                 throw;
             }
             IPEndPoint recvIpEndPoint = new IPEndPoint(IPAddress.Any, 65535);
-            EndPoint remote = (EndPoint)(recvIpEndPoint);
+            EndPoint remote = recvIpEndPoint;
             int recv = 0;
             sendbuf = new byte[1024];
             try
@@ -1472,8 +1461,7 @@ namespace ObviVo
             {
                 concatedArray[indexCounter] = byteArray2[indexCounter - array1Length];
             }
-            byteArray1 = concatedArray;
-            return byteArray1;
+            return concatedArray;
         }
     }
 }

@@ -378,10 +378,10 @@ namespace ObviVo
                 btn_Save.Enabled = true;
                 Btn_load.Enabled = true;
                 AppSettings op = new AppSettings();
-                op.Mac = MyList.SelectedItems[0].SubItems[0].Text.ToString();
-                op.DeviceIP = sCurDeviceIpAddress = MyList.SelectedItems[0].SubItems[1].Text.ToString();
+                op.Mac = MyList.SelectedItems[0].SubItems[0].Text;
+                op.DeviceIP = sCurDeviceIpAddress = MyList.SelectedItems[0].SubItems[1].Text;
                 this.Text = sCurDeviceIpAddress; 
-                if (MyList.SelectedItems[0].SubItems[2].Text.ToString() == "0-Disable")
+                if (MyList.SelectedItems[0].SubItems[2].Text == "0-Disable")
                 {
                     bIsDhcp = false;
                 }
@@ -390,22 +390,21 @@ namespace ObviVo
                     bIsDhcp = true;
                 }
                 op.DHCP = bIsDhcp;
-                op.Serial = sCurSerial = MyList.SelectedItems[0].SubItems[3].Text.ToString();
-                op.DevicePort = sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[4].Text.ToString());
-                op.FirmWare = MyList.SelectedItems[0].SubItems[5].Text.ToString();
-                op.SubNetMask = sCurSubnet = MyList.SelectedItems[0].SubItems[6].Text.ToString();
-                op.GateWay = sCurGateWay = MyList.SelectedItems[0].SubItems[7].Text.ToString();
-                op.ServerIP = sCurServerIpAddress = MyList.SelectedItems[0].SubItems[8].Text.ToString();
-                op.ServerPort = sCurServerPort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[9].Text.ToString());
-                op.Description = sCurDescription = MyList.SelectedItems[0].SubItems[10].Text.ToString();
-                op.UnitType = MyList.SelectedItems[0].SubItems[11].Text.ToString();
-                op.Name = sCurDeviceName = MyList.SelectedItems[0].SubItems[12].Text.ToString();
+                op.Serial = sCurSerial = MyList.SelectedItems[0].SubItems[3].Text;
+                op.DevicePort = sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[4].Text);
+                op.FirmWare = MyList.SelectedItems[0].SubItems[5].Text;
+                op.SubNetMask = sCurSubnet = MyList.SelectedItems[0].SubItems[6].Text;
+                op.GateWay = sCurGateWay = MyList.SelectedItems[0].SubItems[7].Text;
+                op.ServerIP = sCurServerIpAddress = MyList.SelectedItems[0].SubItems[8].Text;
+                op.ServerPort = sCurServerPort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[9].Text);
+                op.Description = sCurDescription = MyList.SelectedItems[0].SubItems[10].Text;
+                op.UnitType = MyList.SelectedItems[0].SubItems[11].Text;
+                op.Name = sCurDeviceName = MyList.SelectedItems[0].SubItems[12].Text;
                 propgrd.SelectedObject = op;
                 MyDeviceSetting = new DeviceSetting();
                 string[] item = { "G", sCurDeviceIpAddress, op.UnitType, op.Mac };
-                object objecttopass = item;
                 Thread tmp = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                tmp.Start(objecttopass);
+                tmp.Start(item);
             }
             else
             {
@@ -413,7 +412,7 @@ namespace ObviVo
                 Btn_load.Enabled = false;
                 this.Text = "";
                 SetGetALLSettings op = new SetGetALLSettings();
-                if (MyList.SelectedItems[0].SubItems[2].Text.ToString() == "0-Disable")
+                if (MyList.SelectedItems[0].SubItems[2].Text == "0-Disable")
                 {
                     bIsDhcp = false;
                 }
@@ -422,16 +421,15 @@ namespace ObviVo
                     bIsDhcp = true;
                 }
                 op.DHCP = bIsDhcp;
-                op.DevicePort = sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[4].Text.ToString());
-                op.SubNetMask = sCurSubnet = MyList.SelectedItems[0].SubItems[6].Text.ToString();
-                op.GateWay = sCurGateWay = MyList.SelectedItems[0].SubItems[7].Text.ToString();
-                op.ServerIP = sCurServerIpAddress = MyList.SelectedItems[0].SubItems[8].Text.ToString();
-                op.ServerPort = sCurServerPort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[9].Text.ToString());
+                op.DevicePort = sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[4].Text);
+                op.SubNetMask = sCurSubnet = MyList.SelectedItems[0].SubItems[6].Text;
+                op.GateWay = sCurGateWay = MyList.SelectedItems[0].SubItems[7].Text;
+                op.ServerIP = sCurServerIpAddress = MyList.SelectedItems[0].SubItems[8].Text;
+                op.ServerPort = sCurServerPort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[9].Text);
                 propgrd.SelectedObject = op;
-                string[] item = { "G", MyList.SelectedItems[0].SubItems[1].Text, MyList.SelectedItems[0].SubItems[11].Text.ToString(), MyList.SelectedItems[0].SubItems[0].Text.ToString() };
-                object objecttopass = item;
+                string[] item = { "G", MyList.SelectedItems[0].SubItems[1].Text, MyList.SelectedItems[0].SubItems[11].Text, MyList.SelectedItems[0].SubItems[0].Text };
                 Thread tmp = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                tmp.Start(objecttopass);
+                tmp.Start(item);
             }
         }
 
@@ -479,8 +477,7 @@ namespace ObviVo
             UdpClient sndClient = new UdpClient();
             try
             {
-                String[] arr = new String[3];
-                arr = (String[])obj;
+                String[] arr = (String[])obj;
                 String sCmd = arr[0];
                 String sIPDestAddress = arr[1];
                 String sUnitType = arr[2];
@@ -522,8 +519,7 @@ namespace ObviVo
             }
             else
             {
-                String[] arr = new String[30];
-                arr = sText.Split('/');
+                String[] arr = sText.Split('/');
                 this.txt_horinonDisp.Text = MyDeviceSetting.HorinonDisp = arr[0].Substring(1);
                 this.txt_vernonDisp.Text = MyDeviceSetting.VernonDisp = arr[1];
                 this.txt_HSPWidth.Text = MyDeviceSetting.HSPWidth = arr[2];
@@ -865,8 +861,8 @@ namespace ObviVo
                     sNewParams = "";
                     if (MyList.SelectedItems[i].ImageIndex != 0)
                     {
-                        sCurDeviceIpAddress = MyList.SelectedItems[i].SubItems[1].Text.ToString();
-                        if (MyList.SelectedItems[i].SubItems[2].Text.ToString() == "0-Disable")
+                        sCurDeviceIpAddress = MyList.SelectedItems[i].SubItems[1].Text;
+                        if (MyList.SelectedItems[i].SubItems[2].Text == "0-Disable")
                         {
                             bIsDhcp = false;
                         }
@@ -874,11 +870,11 @@ namespace ObviVo
                         {
                             bIsDhcp = true;
                         }
-                        sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[i].SubItems[4].Text.ToString());
-                        sCurSubnet = MyList.SelectedItems[i].SubItems[6].Text.ToString();
-                        sCurGateWay = MyList.SelectedItems[i].SubItems[7].Text.ToString();
-                        sCurServerIpAddress = MyList.SelectedItems[i].SubItems[8].Text.ToString();
-                        sCurServerPort = Convert.ToInt32(MyList.SelectedItems[i].SubItems[9].Text.ToString());
+                        sCurDevicePort = Convert.ToInt32(MyList.SelectedItems[i].SubItems[4].Text);
+                        sCurSubnet = MyList.SelectedItems[i].SubItems[6].Text;
+                        sCurGateWay = MyList.SelectedItems[i].SubItems[7].Text;
+                        sCurServerIpAddress = MyList.SelectedItems[i].SubItems[8].Text;
+                        sCurServerPort = Convert.ToInt32(MyList.SelectedItems[i].SubItems[9].Text);
                         if (sCurDevicePort != op.DevicePort)
                         {
                             if (sNewParams.Length > 0)
@@ -1018,9 +1014,8 @@ namespace ObviVo
                 tmp[1] = MyList.SelectedItems[i].SubItems[1].Text;
                 tmp[2] = "";
                 tmp[3] = MyList.SelectedItems[i].SubItems[0].Text;
-                object objecttopass = tmp;
                 Thread thrReceive = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                thrReceive.Start(objecttopass);
+                thrReceive.Start(tmp);
                 Thread.Sleep(500);
             }
         }
@@ -1461,8 +1456,7 @@ namespace ObviVo
                 {
                     numClk.Value = 2;
                 }
-                decimal dTmp = numClk.Value;
-                if (dTmp.ToString() != MyDeviceSetting.nCLKTime)
+                if (numClk.Value.ToString() != MyDeviceSetting.nCLKTime)
                 {
                     MyDeviceSetting.nCLKTime = numClk.Value.ToString();
                     if (sNewParams.Length > 0)
