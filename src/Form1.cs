@@ -177,9 +177,9 @@ namespace ObviVo
                         recv = sock.ReceiveFrom(sendbuf, ref remote);
                         strDstIpAddr = remoteEndPoint.Address.ToString();
                         string strReturn = Encoding.ASCII.GetString(sendbuf, 0, recv);
-                        GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAutoDiscoveryList);
+                        GuidThreadCallBack fillList = new GuidThreadCallBack(FillAutoDiscoveryList);
                         object[] args = { strReturn, strDstIpAddr };
-                        Invoke(FBLD, args);
+                        Invoke(fillList, args);
                     }
                 }
                 catch(Exception e)
@@ -267,9 +267,9 @@ namespace ObviVo
             // get a fixed unit type and icon 0, which the settings handlers refuse.
             if (InvokeRequired)
             {
-                GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAutoDiscoveryList);
+                GuidThreadCallBack fillList = new GuidThreadCallBack(FillAutoDiscoveryList);
                 object[] args = { sReturnData, sDstIpAddr };
-                BeginInvoke(FBLD, args);
+                BeginInvoke(fillList, args);
                 return;
             }
 
@@ -361,20 +361,20 @@ namespace ObviVo
             // if not found in the list so add it
             if (!bFoundMac)
             {
-                ListViewItem FB = new ListViewItem(strMac, nImageView);
-                FB.SubItems.Add(sDstIpAddr);
-                FB.SubItems.Add(strDhcp);
-                FB.SubItems.Add(strSerial);
-                FB.SubItems.Add(strDevicePort);
-                FB.SubItems.Add(strFirmWareInfo);
-                FB.SubItems.Add(strSubNet);
-                FB.SubItems.Add(strGateway);//GateWay
-                FB.SubItems.Add(strServerIp);
-                FB.SubItems.Add(strServerPort);
-                FB.SubItems.Add(strComment);//Desc
-                FB.SubItems.Add(strUnitType);
-                FB.SubItems.Add(strDeviceName);
-                LST_AutoDiscovery.Items.Add(FB);
+                ListViewItem item = new ListViewItem(strMac, nImageView);
+                item.SubItems.Add(sDstIpAddr);
+                item.SubItems.Add(strDhcp);
+                item.SubItems.Add(strSerial);
+                item.SubItems.Add(strDevicePort);
+                item.SubItems.Add(strFirmWareInfo);
+                item.SubItems.Add(strSubNet);
+                item.SubItems.Add(strGateway);//GateWay
+                item.SubItems.Add(strServerIp);
+                item.SubItems.Add(strServerPort);
+                item.SubItems.Add(strComment);//Desc
+                item.SubItems.Add(strUnitType);
+                item.SubItems.Add(strDeviceName);
+                LST_AutoDiscovery.Items.Add(item);
             }
             lblNumberOfDevices.Text = "Total =  " + LST_AutoDiscovery.Items.Count;
         }
@@ -386,14 +386,14 @@ namespace ObviVo
             // place, and its icon changes from 2.
             if (InvokeRequired)
             {
-                GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAddressBookList);
+                GuidThreadCallBack fillList = new GuidThreadCallBack(FillAddressBookList);
                 object[] args = { sReturnData, sDstIpAddr };
-                BeginInvoke(FBLD, args);
+                BeginInvoke(fillList, args);
                 return;
             }
 
             string[] strReturnData = sReturnData.Split('/');
-            bool bFoundMac = false;
+            bool bFoundIP = false;
             int  nImageView = 0;
             string strMac = "";
             string strDhcp = "";
@@ -471,28 +471,28 @@ namespace ObviVo
                     LST_AddressBook.Items[nRow].SubItems[10].Text = strComment;//Desc
                     LST_AddressBook.Items[nRow].SubItems[11].Text = strUnitType;
                     LST_AddressBook.Items[nRow].SubItems[12].Text = strDeviceName;
-                    bFoundMac = true;
+                    bFoundIP = true;
                     break;
                 }
             }
 
             // if not found in the list so add it
-            if (!bFoundMac)
+            if (!bFoundIP)
             {
-                ListViewItem FB = new ListViewItem(strMac, nImageView);
-                FB.SubItems.Add(sDstIpAddr);
-                FB.SubItems.Add(strDhcp);
-                FB.SubItems.Add(strSerial);
-                FB.SubItems.Add(strDevicePort);
-                FB.SubItems.Add(strFirmWareInfo);
-                FB.SubItems.Add(strSubNet);
-                FB.SubItems.Add(strGateway);//GateWay
-                FB.SubItems.Add(strServerIp);
-                FB.SubItems.Add(strServerPort);
-                FB.SubItems.Add(strComment);//Desc
-                FB.SubItems.Add(strUnitType);
-                FB.SubItems.Add(strDeviceName);
-                LST_AddressBook.Items.Add(FB);
+                ListViewItem item = new ListViewItem(strMac, nImageView);
+                item.SubItems.Add(sDstIpAddr);
+                item.SubItems.Add(strDhcp);
+                item.SubItems.Add(strSerial);
+                item.SubItems.Add(strDevicePort);
+                item.SubItems.Add(strFirmWareInfo);
+                item.SubItems.Add(strSubNet);
+                item.SubItems.Add(strGateway);//GateWay
+                item.SubItems.Add(strServerIp);
+                item.SubItems.Add(strServerPort);
+                item.SubItems.Add(strComment);//Desc
+                item.SubItems.Add(strUnitType);
+                item.SubItems.Add(strDeviceName);
+                LST_AddressBook.Items.Add(item);
             }
         }
         #endregion
@@ -541,17 +541,17 @@ namespace ObviVo
             // cleared. These are devices new since the previous pass.
             for (int nRow = 0; nRow < LST_AutoDiscovery.Items.Count; nRow++)
             {
-                bool bFoundMac = false;
+                bool bFoundIP = false;
                 for (int nIndex = 0; nIndex < arrAutoIPlist.Count; nIndex++)
                 {
                     if (LST_AutoDiscovery.Items[nRow].SubItems[1].Text == arrAutoIPlist[nIndex].ToString())
                     {
-                        bFoundMac = true;
+                        bFoundIP = true;
                         break;
                     }
                 }
                 // if not found in the list so change its color
-                if (!bFoundMac)
+                if (!bFoundIP)
                 {
                     LST_AutoDiscovery.Items[nRow].ForeColor = Color.Blue;
                 }
@@ -568,17 +568,17 @@ namespace ObviVo
             
             for (int nRow = 0; nRow < LST_AddressBook.Items.Count; nRow++)
             {                
-                bool bFoundMac = false;
+                bool bFoundIP = false;
                 for (int nIndex = 0; nIndex < arrIPlist.Count; nIndex++)
                 {
                     if (LST_AddressBook.Items[nRow].SubItems[1].Text == arrIPlist[nIndex].ToString())
                     {
-                        bFoundMac = true;
+                        bFoundIP = true;
                         break;
                     }
                 }
                 // if not found in the list so change its color
-                if (!bFoundMac)
+                if (!bFoundIP)
                 {
                     LST_AddressBook.Items[nRow].ForeColor = Color.Blue;
                 }
@@ -721,8 +721,8 @@ namespace ObviVo
         
         private void Btn_Add_Click(object sender, EventArgs e)
         {
-            AddToAddressBook frmParams = new AddToAddressBook();
-            frmParams.ShowDialog();
+            AddToAddressBook frmAdd = new AddToAddressBook();
+            frmAdd.ShowDialog();
             StartWriteAddressBook();
             MemoryManagement.FlushMemory();
         }
@@ -757,30 +757,30 @@ namespace ObviVo
         {
             if (InvokeRequired)
             {
-                GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAddressBookList);
+                GuidThreadCallBack fillList = new GuidThreadCallBack(FillAddressBookList);
                 object[] args = { sCurAddIP };
-                BeginInvoke(FBLD, args);
+                BeginInvoke(fillList, args);
                 return;
             }
             // Adds a placeholder row with an empty MAC, the address in column 1 and eleven empty
             // cells, thirteen cells in all to match the columns. Icon 2 is what the settings
             // handlers treat as "no response". Write2AddressBookFromFile calls this through
             // Invoke, so it runs on the UI thread.
-            ListViewItem FB = new ListViewItem();
-            FB.ImageIndex = 2;
-            FB.SubItems.Add(sCurAddIP);
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");//Desc
-            FB.SubItems.Add("");
-            FB.SubItems.Add("");
-            LST_AddressBook.Items.Add(FB);
+            ListViewItem item = new ListViewItem();
+            item.ImageIndex = 2;
+            item.SubItems.Add(sCurAddIP);
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            item.SubItems.Add("");//Desc
+            item.SubItems.Add("");
+            item.SubItems.Add("");
+            LST_AddressBook.Items.Add(item);
         }
 
         private void Write2AddressBookFromFile()
@@ -801,9 +801,9 @@ namespace ObviVo
                     // Each address gets a placeholder row with icon 2 before it is queried.
                     // Addresses are queried one after another, so each silent address adds about
                     // 100 ms.
-                    GuidThreadCallBack2 AIATLB = new GuidThreadCallBack2(AddIPToAddressBook);
+                    GuidThreadCallBack2 addIP = new GuidThreadCallBack2(AddIPToAddressBook);
                     object[] args = { sCurAddIP };
-                    Invoke(AIATLB, args);
+                    Invoke(addIP, args);
 
                     ParamArr = new string[3];
                     ParamArr[0] = "X";
@@ -860,9 +860,9 @@ namespace ObviVo
                         // they land on that entry's row.
                         strDstIpAddr = remoteEndPoint.Address.ToString();
                         string strReturn = Encoding.ASCII.GetString(sendbuf, 0, recv);
-                        GuidThreadCallBack FBLD = new GuidThreadCallBack(FillAddressBookList);
+                        GuidThreadCallBack fillList = new GuidThreadCallBack(FillAddressBookList);
                         object[] args = { strReturn, strDstIpAddr };
-                        Invoke(FBLD, args);
+                        Invoke(fillList, args);
                     }
                 }
                 catch(Exception e)

@@ -403,8 +403,8 @@ namespace ObviVo
                 propgrd.SelectedObject = op;
                 MyDeviceSetting = new DeviceSetting();
                 string[] item = { "G", sCurDeviceIpAddress, op.UnitType, op.Mac };
-                Thread tmp = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                tmp.Start(item);
+                Thread thrReceive = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
+                thrReceive.Start(item);
             }
             else
             {
@@ -428,8 +428,8 @@ namespace ObviVo
                 op.ServerPort = sCurServerPort = Convert.ToInt32(MyList.SelectedItems[0].SubItems[9].Text);
                 propgrd.SelectedObject = op;
                 string[] item = { "G", MyList.SelectedItems[0].SubItems[1].Text, MyList.SelectedItems[0].SubItems[11].Text, MyList.SelectedItems[0].SubItems[0].Text };
-                Thread tmp = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                tmp.Start(item);
+                Thread thrReceive = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
+                thrReceive.Start(item);
             }
         }
 
@@ -1009,13 +1009,13 @@ namespace ObviVo
             Lst_Debug.Items.Clear();
             for (int i = 0; i < MyList.SelectedItems.Count; i++)
             {
-                String[] tmp = new String[4];
-                tmp[0] = "*D";
-                tmp[1] = MyList.SelectedItems[i].SubItems[1].Text;
-                tmp[2] = "";
-                tmp[3] = MyList.SelectedItems[i].SubItems[0].Text;
+                String[] item = new String[4];
+                item[0] = "*D";
+                item[1] = MyList.SelectedItems[i].SubItems[1].Text;
+                item[2] = "";
+                item[3] = MyList.SelectedItems[i].SubItems[0].Text;
                 Thread thrReceive = new Thread(new ParameterizedThreadStart(SendReceiveUDB));
-                thrReceive.Start(tmp);
+                thrReceive.Start(item);
                 Thread.Sleep(500);
             }
         }
@@ -1056,140 +1056,140 @@ namespace ObviVo
             if (SavDeviceDlg.ShowDialog() == DialogResult.OK)
             {
                 String filename = SavDeviceDlg.FileName;
-                IniFile tmp = new IniFile(filename);
+                IniFile iniFile = new IniFile(filename);
                 AppSettings op = (AppSettings)propgrd.SelectedObject;
-                tmp.IniWriteValue("General", "ServerIP", op.ServerIP);
-                tmp.IniWriteValue("General", "ServerPort", op.ServerPort.ToString());
-                tmp.IniWriteValue("General", "SubnetMask", op.SubNetMask);
-                tmp.IniWriteValue("General", "GateWay", op.GateWay);
-                tmp.IniWriteValue("General", "DevicePort", op.DevicePort.ToString());
+                iniFile.IniWriteValue("General", "ServerIP", op.ServerIP);
+                iniFile.IniWriteValue("General", "ServerPort", op.ServerPort.ToString());
+                iniFile.IniWriteValue("General", "SubnetMask", op.SubNetMask);
+                iniFile.IniWriteValue("General", "GateWay", op.GateWay);
+                iniFile.IniWriteValue("General", "DevicePort", op.DevicePort.ToString());
                 if (op.DHCP)
                 {
-                    tmp.IniWriteValue("General", "DHCP", "1");
+                    iniFile.IniWriteValue("General", "DHCP", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "DHCP", "0");
+                    iniFile.IniWriteValue("General", "DHCP", "0");
                 }
                 if (radOn_Debug.Checked)
                 {
-                    tmp.IniWriteValue("General", "DebugMode", "1");
+                    iniFile.IniWriteValue("General", "DebugMode", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "DebugMode", "0");
+                    iniFile.IniWriteValue("General", "DebugMode", "0");
                 }
                 if (RadOn_RFID.Checked)
                 {
-                    tmp.IniWriteValue("General", "RFidBeep", "1");
+                    iniFile.IniWriteValue("General", "RFidBeep", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "RFidBeep", "0");
+                    iniFile.IniWriteValue("General", "RFidBeep", "0");
                 }
                 if (radOn_802x.Checked)
                 {
-                    tmp.IniWriteValue("General", "802XMode", "1");
+                    iniFile.IniWriteValue("General", "802XMode", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "802XMode", "0");
+                    iniFile.IniWriteValue("General", "802XMode", "0");
                 }
 
-                tmp.IniWriteValue("General", "802XUserName", txtUser_802x.Text);
-                tmp.IniWriteValue("General", "802XPassword", txtPass_802x.Text);
+                iniFile.IniWriteValue("General", "802XUserName", txtUser_802x.Text);
+                iniFile.IniWriteValue("General", "802XPassword", txtPass_802x.Text);
 
-                tmp.IniWriteValue("General", "HorNonDdispPeriod", txt_horinonDisp.Text);
-                tmp.IniWriteValue("General", "VerNonDdispPeriod", txt_vernonDisp.Text);
-                tmp.IniWriteValue("General", "HSPulseWidth", txt_HSPWidth.Text);
-                tmp.IniWriteValue("General", "HSPulseStartPosition", txt_HSPStart.Text);
-                tmp.IniWriteValue("General", "VSPulseWidth", txt_VSPWidth.Text);
-                tmp.IniWriteValue("General", "VSPulseStartPosition", txt_VSPStart.Text);
-                tmp.IniWriteValue("General", "ScreenSave", txt_ScreenSave.Text);
+                iniFile.IniWriteValue("General", "HorNonDdispPeriod", txt_horinonDisp.Text);
+                iniFile.IniWriteValue("General", "VerNonDdispPeriod", txt_vernonDisp.Text);
+                iniFile.IniWriteValue("General", "HSPulseWidth", txt_HSPWidth.Text);
+                iniFile.IniWriteValue("General", "HSPulseStartPosition", txt_HSPStart.Text);
+                iniFile.IniWriteValue("General", "VSPulseWidth", txt_VSPWidth.Text);
+                iniFile.IniWriteValue("General", "VSPulseStartPosition", txt_VSPStart.Text);
+                iniFile.IniWriteValue("General", "ScreenSave", txt_ScreenSave.Text);
 
-                tmp.IniWriteValue("General", "DevicePassword", txtPass_Device.Text);
+                iniFile.IniWriteValue("General", "DevicePassword", txtPass_Device.Text);
                 if (RadOn_Rotation.Checked)
                 {
-                    tmp.IniWriteValue("General", "Rotation", "1");
+                    iniFile.IniWriteValue("General", "Rotation", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "Rotation", "0");
+                    iniFile.IniWriteValue("General", "Rotation", "0");
                 }
                 if (RadOn_SwapColor.Checked)
                 {
-                    tmp.IniWriteValue("General", "SwapColor", "1");
+                    iniFile.IniWriteValue("General", "SwapColor", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "SwapColor", "0");
+                    iniFile.IniWriteValue("General", "SwapColor", "0");
                 }
                 if (RadOn_SwapTouch.Checked)
                 {
-                    tmp.IniWriteValue("General", "SwapTouch", "1");
+                    iniFile.IniWriteValue("General", "SwapTouch", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "SwapTouch", "0");
+                    iniFile.IniWriteValue("General", "SwapTouch", "0");
                 }
 
                 if (RadOn_DisplayEnable.Checked)
                 {
-                    tmp.IniWriteValue("General", "DisplayEnable", "1");
+                    iniFile.IniWriteValue("General", "DisplayEnable", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "DisplayEnable", "0");
+                    iniFile.IniWriteValue("General", "DisplayEnable", "0");
                 }
 
-                tmp.IniWriteValue("General", "ReceivingCLK", numClk.Value.ToString());
+                iniFile.IniWriteValue("General", "ReceivingCLK", numClk.Value.ToString());
 
                 if (RadOn_Accept.Checked)
                 {
-                    tmp.IniWriteValue("General", "AcceptAllServers", "1");
+                    iniFile.IniWriteValue("General", "AcceptAllServers", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "AcceptAllServers", "0");
+                    iniFile.IniWriteValue("General", "AcceptAllServers", "0");
                 }
 
                 if (RadOn_CopyRest.Checked)
                 {
-                    tmp.IniWriteValue("General", "CopyTime", "1");
+                    iniFile.IniWriteValue("General", "CopyTime", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "CopyTime", "0");
+                    iniFile.IniWriteValue("General", "CopyTime", "0");
                 }
 
                 if (RadON_wiegand.Checked)
                 {
-                    tmp.IniWriteValue("General", "ReverseWiegandData", "1");
+                    iniFile.IniWriteValue("General", "ReverseWiegandData", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "ReverseWiegandData", "0");
+                    iniFile.IniWriteValue("General", "ReverseWiegandData", "0");
                 }
 
                 if (RadOn_Hide.Checked)
                 {
-                    tmp.IniWriteValue("General", "HideNumber", "1");
+                    iniFile.IniWriteValue("General", "HideNumber", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "HideNumber", "0");
+                    iniFile.IniWriteValue("General", "HideNumber", "0");
                 }
 
                 if (RadOn_OverLoad.Checked)
                 {
-                    tmp.IniWriteValue("General", "OverLoadedNetwork", "1");
+                    iniFile.IniWriteValue("General", "OverLoadedNetwork", "1");
                 }
                 else
                 {
-                    tmp.IniWriteValue("General", "OverLoadedNetwork", "0");
+                    iniFile.IniWriteValue("General", "OverLoadedNetwork", "0");
                 }
 
-                tmp.IniWriteValue("General", "RetrySendUDP", txt_UdpRetry.Text);
+                iniFile.IniWriteValue("General", "RetrySendUDP", txt_UdpRetry.Text);
 
                 MessageBox.Show("Saved Successfully", "Save", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -1612,14 +1612,14 @@ namespace ObviVo
             if (OpnDeviceDlg.ShowDialog() == DialogResult.OK)
             {
                 String filename = OpnDeviceDlg.FileName;
-                IniFile tmp = new IniFile(filename);
+                IniFile iniFile = new IniFile(filename);
                 AppSettings op = (AppSettings)propgrd.SelectedObject;
-                op.ServerIP = tmp.IniReadValue("General", "ServerIP");
-                op.ServerPort = Convert.ToInt32(tmp.IniReadValue("General", "ServerPort"));
-                op.SubNetMask = tmp.IniReadValue("General", "SubnetMask");
-                op.GateWay = tmp.IniReadValue("General", "GateWay");
-                op.DevicePort = Convert.ToInt32(tmp.IniReadValue("General", "DevicePort"));
-                if (tmp.IniReadValue("General", "DHCP") == "1")
+                op.ServerIP = iniFile.IniReadValue("General", "ServerIP");
+                op.ServerPort = Convert.ToInt32(iniFile.IniReadValue("General", "ServerPort"));
+                op.SubNetMask = iniFile.IniReadValue("General", "SubnetMask");
+                op.GateWay = iniFile.IniReadValue("General", "GateWay");
+                op.DevicePort = Convert.ToInt32(iniFile.IniReadValue("General", "DevicePort"));
+                if (iniFile.IniReadValue("General", "DHCP") == "1")
                 {
                     op.DHCP = true;
                 }
@@ -1630,7 +1630,7 @@ namespace ObviVo
 
                 propgrd.SelectedObject = op;
 
-                if (tmp.IniReadValue("General", "DebugMode") == "1")
+                if (iniFile.IniReadValue("General", "DebugMode") == "1")
                 {
                     radOn_Debug.Checked = true;
                     radOff_Debug.Checked = false;
@@ -1640,7 +1640,7 @@ namespace ObviVo
                     radOn_Debug.Checked = false;
                     radOff_Debug.Checked = true;
                 }
-                if (tmp.IniReadValue("General", "RFidBeep") == "1")
+                if (iniFile.IniReadValue("General", "RFidBeep") == "1")
                 {
                     RadOn_RFID.Checked = true;
                     RadOff_Rfid.Checked = false;
@@ -1650,7 +1650,7 @@ namespace ObviVo
                     RadOn_RFID.Checked = false;
                     RadOff_Rfid.Checked = true;
                 }
-                if (tmp.IniReadValue("General", "802XMode") == "1")
+                if (iniFile.IniReadValue("General", "802XMode") == "1")
                 {
                     radOn_802x.Checked = true;
                     radOff_802x.Checked = false;
@@ -1661,18 +1661,18 @@ namespace ObviVo
                     radOff_802x.Checked = true;
                 }
 
-                txtUser_802x.Text = tmp.IniReadValue("General", "802XUserName");
-                txtPass_802x.Text = tmp.IniReadValue("General", "802XPassword");
+                txtUser_802x.Text = iniFile.IniReadValue("General", "802XUserName");
+                txtPass_802x.Text = iniFile.IniReadValue("General", "802XPassword");
 
-                txt_horinonDisp.Text = tmp.IniReadValue("General", "HorNonDdispPeriod");
-                txt_vernonDisp.Text = tmp.IniReadValue("General", "VerNonDdispPeriod");
-                txt_HSPWidth.Text = tmp.IniReadValue("General", "HSPulseWidth");
-                txt_HSPStart.Text = tmp.IniReadValue("General", "HSPulseStartPosition");
-                txt_VSPWidth.Text = tmp.IniReadValue("General", "VSPulseWidth");
-                txt_VSPStart.Text = tmp.IniReadValue("General", "VSPulseStartPosition");
-                txt_ScreenSave.Text = tmp.IniReadValue("General", "ScreenSave");
-                txtPass_Device.Text = tmp.IniReadValue("General", "DevicePassword");
-                if (tmp.IniReadValue("General", "Rotation") == "1")
+                txt_horinonDisp.Text = iniFile.IniReadValue("General", "HorNonDdispPeriod");
+                txt_vernonDisp.Text = iniFile.IniReadValue("General", "VerNonDdispPeriod");
+                txt_HSPWidth.Text = iniFile.IniReadValue("General", "HSPulseWidth");
+                txt_HSPStart.Text = iniFile.IniReadValue("General", "HSPulseStartPosition");
+                txt_VSPWidth.Text = iniFile.IniReadValue("General", "VSPulseWidth");
+                txt_VSPStart.Text = iniFile.IniReadValue("General", "VSPulseStartPosition");
+                txt_ScreenSave.Text = iniFile.IniReadValue("General", "ScreenSave");
+                txtPass_Device.Text = iniFile.IniReadValue("General", "DevicePassword");
+                if (iniFile.IniReadValue("General", "Rotation") == "1")
                 {
                     RadOn_Rotation.Checked = true;
                     RadOFF_Rotation.Checked = false;
@@ -1682,7 +1682,7 @@ namespace ObviVo
                     RadOn_Rotation.Checked = false;
                     RadOFF_Rotation.Checked = true;
                 }
-                if (tmp.IniReadValue("General", "SwapColor") == "1")
+                if (iniFile.IniReadValue("General", "SwapColor") == "1")
                 {
                     RadOn_SwapColor.Checked = true;
                     RadOFF_SwapColor.Checked = false;
@@ -1692,7 +1692,7 @@ namespace ObviVo
                     RadOn_SwapColor.Checked = false;
                     RadOFF_SwapColor.Checked = true;
                 }
-                if (tmp.IniReadValue("General", "SwapTouch") == "1")
+                if (iniFile.IniReadValue("General", "SwapTouch") == "1")
                 {
                     RadOn_SwapTouch.Checked = true;
                     RadOFF_SwapTouch.Checked = false;
@@ -1702,7 +1702,7 @@ namespace ObviVo
                     RadOn_SwapTouch.Checked = false;
                     RadOFF_SwapTouch.Checked = true;
                 }
-                if (tmp.IniReadValue("General", "DisplayEnable") == "1")
+                if (iniFile.IniReadValue("General", "DisplayEnable") == "1")
                 {
                     RadOn_DisplayEnable.Checked = true;
                     RadOFF_DisplayEnable.Checked = false;
@@ -1714,9 +1714,9 @@ namespace ObviVo
                 }
 
 
-                numClk.Value = Convert.ToDecimal(tmp.IniReadValue("General", "ReceivingCLK"));
+                numClk.Value = Convert.ToDecimal(iniFile.IniReadValue("General", "ReceivingCLK"));
 
-                if (tmp.IniReadValue("General", "AcceptAllServers") == "1")
+                if (iniFile.IniReadValue("General", "AcceptAllServers") == "1")
                 {
                     RadOn_Accept.Checked = true;
                     RadOFF_Accept.Checked = false;
@@ -1727,7 +1727,7 @@ namespace ObviVo
                     RadOFF_Accept.Checked = true;
                 }
 
-                if (tmp.IniReadValue("General", "CopyTime") == "1")
+                if (iniFile.IniReadValue("General", "CopyTime") == "1")
                 {
                     RadOn_CopyRest.Checked = true;
                     RadOff_CopyRest.Checked = false;
@@ -1738,7 +1738,7 @@ namespace ObviVo
                     RadOff_CopyRest.Checked = true;
                 }
 
-                if (tmp.IniReadValue("General", "ReverseWiegandData") == "1")
+                if (iniFile.IniReadValue("General", "ReverseWiegandData") == "1")
                 {
                     RadON_wiegand.Checked = true;
                     RadOFF_wiegand.Checked = false;
@@ -1749,7 +1749,7 @@ namespace ObviVo
                     RadOFF_wiegand.Checked = true;
                 }
 
-                if (tmp.IniReadValue("General", "HideNumber") == "1")
+                if (iniFile.IniReadValue("General", "HideNumber") == "1")
                 {
                     RadOn_Hide.Checked = true;
                     RadOff_Hide.Checked = false;
@@ -1760,7 +1760,7 @@ namespace ObviVo
                     RadOff_Hide.Checked = true;
                 }
 
-                if (tmp.IniReadValue("General", "OverLoadedNetwork") == "1")
+                if (iniFile.IniReadValue("General", "OverLoadedNetwork") == "1")
                 {
                     RadOn_OverLoad.Checked = true;
                     RadOff_OverLoad.Checked = false;
@@ -1771,7 +1771,7 @@ namespace ObviVo
                     RadOff_OverLoad.Checked = true;
                 }
 
-                txt_UdpRetry.Text = tmp.IniReadValue("General", "RetrySendUDP");
+                txt_UdpRetry.Text = iniFile.IniReadValue("General", "RetrySendUDP");
             }
         }
 
