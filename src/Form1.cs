@@ -15,7 +15,7 @@ namespace ObviVo
 {
     public partial class Form1 : Form
     {
-        private bool NotFinish = false;
+        private bool Finished = false;
         private UdpClient sock = null;
         private delegate void GuidThreadCallBack(string obj1, string obj2);
         private delegate void GuidThreadCallBack2(string obj1);
@@ -1013,10 +1013,10 @@ namespace ObviVo
         }
         private void UpdateFirmaware()
         {
-            // Runs on UpdateThrd. NotFinish is cleared first and then set from ReadFile when the
+            // Runs on UpdateThrd. Finished is cleared first and then set from ReadFile when the
             // upload returns, which lets DoSomeWork leave its loop.
-            NotFinish = false;
-            NotFinish = ReadFile(sUpBinFile, sUpIpAddr);
+            Finished = false;
+            Finished = ReadFile(sUpBinFile, sUpIpAddr);
         }
         private void DoSomeWork(object status)
         {
@@ -1039,27 +1039,27 @@ namespace ObviVo
                         index = 99;
                     progress.StepTo(index++);
                     // On cancel, the upload thread is aborted, the device session is cancelled
-                    // with "*Q0" and NotFinish is set so the loop ends. The check runs twice per
+                    // with "*Q0" and Finished is set so the loop ends. The check runs twice per
                     // step, so a cancel is seen within about 100 ms.
                     if (progress.IsAborting)
                     {
                         UpdateThrd.Abort();
                         SendUDPToUpgrade(sUpIpAddr, "*Q0", null);
-                        NotFinish = true;
+                        Finished = true;
                     }
                     Thread.Sleep(100);
                     if (progress.IsAborting)
                     {
                         UpdateThrd.Abort();
                         SendUDPToUpgrade(sUpIpAddr, "*Q0", null);
-                        NotFinish = true;
+                        Finished = true;
                     }
                     Thread.Sleep(100);
                 }
-                while (!NotFinish);
+                while (!Finished);
                 // Reset so the next upload starts with the flag cleared. The bar then shows 100
                 // for two seconds before End is called.
-                NotFinish = false;
+                Finished = false;
                 if (index < 100)
                     index = 100;
                 progress.StepTo(index);
@@ -1108,7 +1108,7 @@ namespace ObviVo
         public bool ReadFile(string sFileName, string sCurIpAddress)
         {
             // Every path returns true, including errors and an abort. DoSomeWork leaves its
-            // progress loop only once this result sets NotFinish.
+            // progress loop only once this result sets Finished.
             try
             {
 
